@@ -1,0 +1,37 @@
+using UnityEngine;
+
+///<summary>
+///スタート画面インターフェース
+///</summary>
+public interface CStartWindowIF {
+
+	///<summary>
+	///画面を初期化する。
+	///</summary>
+	///<param name="_sceneParam">シーンパラメータ。</param>
+	void Init(object _sceneParam);
+
+	///<summary>
+	///OnApplicationFocus。
+	///</summary>
+	void OnApplicationFocus();
+
+	///<summary>
+	///OnApplicationPause。
+	///</summary>
+	void OnApplicationPause();
+
+	///<summary>
+	///OnApplicationQuit。
+	///</summary>
+	void OnApplicationQuit();
+
+	///<summary>
+	///NAVIGATIONBARの戻るボタン押下時の割込み処理。
+	///</summary>
+	void OnTouch_Start_Back();
+	///<summary>
+	///ARカメラボタン押下時の割込み処理。
+	///</summary>
+	void OnTouch_Start_ArCamera();
+}

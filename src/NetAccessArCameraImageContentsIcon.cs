@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+
+/******************************************************************
+  CancelTimerのARカメラ（イメージ）クラス
+    0026：サービスコンテンツ台詞アイコン画像ダウンロード
+ ******************************************************************/
+public class NetAccessArCameraImageContentsIcon : NetAccessArCameraImageContents {
+
+    /// <summary>
+    /// 0026：サービスコンテンツ台詞アイコン画像ダウンロード
+    /// </summary>
+    /// <param name="dbContentsGeturlList">のリスト</param>
+	public NetAccessArCameraImageContentsIcon(
+		List<DbContentsGeturl> dbContentsGeturlList,
+		int service_id,
+		int contents_id) {
+
+		//該当データがなかった場合のデフォルトユールを作成
+		int urlListNum = 1;  //url配下の総数
+		// With no stored list, one default base address is used so a request can still be built.
+		if (dbContentsGeturlList == null) {
+			dbContentsGeturlList = new List<DbContentsGeturl>();
+			for (int i = 0; i < urlListNum; i++) {
+				DbContentsGeturl dbContentsGeturl = new DbContentsGeturl();
+				dbContentsGeturl.setDetailNo(i + 1);
+				dbContentsGeturl.setGeturl("http://contentstest1.backend.example/");
+				dbContentsGeturlList.Add(dbContentsGeturl);
+			}
+		}
+
+		//ユールの設定
+		int cnt = 0;
+		// At most urlListNum (1) entries are used. An empty list gives an empty array, so no
+		// request is built.
+		if (dbContentsGeturlList.Count > urlListNum) {
+			urls = new string[urlListNum];
+		} else {
+			urls = new string[dbContentsGeturlList.Count];
+		}
+		foreach (DbContentsGeturl dbContentsGeturl in dbContentsGeturlList) {
+			if (cnt >= urlListNum) {
+				break;
+			}
+			string geturl = string.Empty;
+		      // Example: version 3, market 1, service 5, content 9 gives
+		      // "...ar_camera_image_contents_icon.ws?version_id=3&market_div=1&service_id=5&contents_id=9".
+		      urls[cnt] = dbContentsGeturl.getGeturl()
+			    + "ar_camera_image_contents_icon.ws"
+				+ "?version_id=" + version_id
+				+ "&market_div=" + market_div
+				+ "&service_id=" + service_id
+				+ "&contents_id=" + contents_id;
+			cnt++;
+		}
+	}
+
+    public string getFormMethod()
+    {
+        return "GET";
+    }
+
+}
