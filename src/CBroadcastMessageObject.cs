@@ -1,6 +1,4 @@
 using UnityEngine;
-using ClassExtension;
-using CLIB_CSVErr;
 using Ionic.Zip;
 
 public class CBroadcastMessageObject : MonoBehaviour {

@@ -1,5 +1,4 @@
 using System;
-using Mono.Data.SqliteClient;
 using System.Collections.Generic;
 
 public class DbAirtagContentsGroupDaoImpl : DbAirtagContentsGroupDao {

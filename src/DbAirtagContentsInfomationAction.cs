@@ -1,4 +1,3 @@
-using Mono.Data.SqliteClient;
     public class DbAirtagContentsInfomationAction {
     	public int contentsId;
     	public int contentsDetailNo;

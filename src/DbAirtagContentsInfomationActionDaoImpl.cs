@@ -4,12 +4,6 @@
 using System.Collections.Generic;
 using System;
 using System.Data;
-using CyriTor.iPhone.Framework.BusinessObject;
-using CyriTor.iPhone.Framework.Database;
-using CyriTor.iPhone.Framework.DataAccess;
-using CyriTor.iPhone.Framework.Management;
-using CyriTor.iPhone.Framework.Shared;
-using CyriTor.iPhone.Framework.Utility;
 
 /**
  * airtag_contents_infomation_action(情報タグコンテンツ情報ボタンアクションマスタ)

@@ -17,8 +17,8 @@ public class DbAirtagContentsSceneMediaAnimationDaoImpl : DbAirtagContentsSceneM
         {
             DaoParameters daoParameters = new DaoParameters();
             SQL = daoParameters.replaceAllParameters(SQL);
-            System.Data.DataTable dataTable = db.ExecuteQuery(SQL);
-            foreach (System.Data.DataRow dr in dataTable.Rows) {
+            DataTable dataTable = db.ExecuteQuery(SQL);
+            foreach (DataRow dr in dataTable.Rows) {
                 Result = new DbAirtagContentsSceneMediaAnimation();                Result.setContentsId(Convert.ToInt32(dr["contents_id"]));
                 Result.setContentsDetailNo(Convert.ToInt32(dr["contents_detail_no"]));
                 Result.setAnimationNo(Convert.ToInt32(dr["animation_no"]));
@@ -41,7 +41,7 @@ public class DbAirtagContentsSceneMediaAnimationDaoImpl : DbAirtagContentsSceneM
             DaoParameters daoParameters = new DaoParameters();
 
             SQL = daoParameters.replaceAllParameters(SQL);
-            System.Data.DataTable dataTable = db.ExecuteQuery(SQL);
+            DataTable dataTable = db.ExecuteQuery(SQL);
            
             return Convert.ToInt32(dataTable.Rows[0]["count"]);
         }
@@ -62,8 +62,8 @@ public class DbAirtagContentsSceneMediaAnimationDaoImpl : DbAirtagContentsSceneM
 daoParameters.put("offset",offset);
 daoParameters.put("limit",limit);
             SQL = daoParameters.replaceAllParameters(SQL);
-            System.Data.DataTable dataTable = db.ExecuteQuery(SQL);
-            foreach (System.Data.DataRow dr in dataTable.Rows) {
+            DataTable dataTable = db.ExecuteQuery(SQL);
+            foreach (DataRow dr in dataTable.Rows) {
                 Result = new DbAirtagContentsSceneMediaAnimation();                Result.setContentsId(Convert.ToInt32(dr["contents_id"]));
                 Result.setContentsDetailNo(Convert.ToInt32(dr["contents_detail_no"]));
                 Result.setAnimationNo(Convert.ToInt32(dr["animation_no"]));
@@ -91,8 +91,8 @@ daoParameters.put("contentsId",contentsId);
 daoParameters.put("contentsDetailNo",contentsDetailNo);
 daoParameters.put("animationNo",animationNo);
             SQL = daoParameters.replaceAllParameters(SQL);
-            System.Data.DataTable dataTable = db.ExecuteQuery(SQL);
-            foreach (System.Data.DataRow dr in dataTable.Rows) {
+            DataTable dataTable = db.ExecuteQuery(SQL);
+            foreach (DataRow dr in dataTable.Rows) {
                 Result = new DbAirtagContentsSceneMediaAnimation();                Result.setContentsId(Convert.ToInt32(dr["contents_id"]));
                 Result.setContentsDetailNo(Convert.ToInt32(dr["contents_detail_no"]));
                 Result.setAnimationNo(Convert.ToInt32(dr["animation_no"]));
@@ -118,7 +118,7 @@ daoParameters.put("contentsDetailNo",contentsDetailNo);
 daoParameters.put("animationNo",animationNo);
 
             SQL = daoParameters.replaceAllParameters(SQL);
-            System.Data.DataTable dataTable = db.ExecuteQuery(SQL);
+            DataTable dataTable = db.ExecuteQuery(SQL);
            
             return Convert.ToInt32(dataTable.Rows[0]["count"]);
         }
@@ -142,8 +142,8 @@ daoParameters.put("animationNo",animationNo);
 daoParameters.put("offset",offset);
 daoParameters.put("limit",limit);
             SQL = daoParameters.replaceAllParameters(SQL);
-            System.Data.DataTable dataTable = db.ExecuteQuery(SQL);
-            foreach (System.Data.DataRow dr in dataTable.Rows) {
+            DataTable dataTable = db.ExecuteQuery(SQL);
+            foreach (DataRow dr in dataTable.Rows) {
                 Result = new DbAirtagContentsSceneMediaAnimation();                Result.setContentsId(Convert.ToInt32(dr["contents_id"]));
                 Result.setContentsDetailNo(Convert.ToInt32(dr["contents_detail_no"]));
                 Result.setAnimationNo(Convert.ToInt32(dr["animation_no"]));
@@ -172,7 +172,7 @@ daoParameters.put("updatevalue_loopDiv",dbAirtagContentsSceneMediaAnimation.getL
         try
         {
             string SQL = daoParameters.replaceAllParameters("UPDATE airtag_contents_scene_media_animation SET contents_id = ${updatevalue_contentsId} ,contents_detail_no = ${updatevalue_contentsDetailNo} ,animation_no = ${updatevalue_animationNo} ,animation_id = ${updatevalue_animationId} ,loop_div = ${updatevalue_loopDiv} WHERE  contents_id = ${contentsId} AND  contents_detail_no = ${contentsDetailNo} AND  animation_no = ${animationNo}");
-            System.Data.DataTable dataTable = db.ExecuteQuery(SQL);
+            DataTable dataTable = db.ExecuteQuery(SQL);
         }
         catch (SqliteException ex)
         {
@@ -188,7 +188,7 @@ daoParameters.put("animationNo",animationNo);
         try
         {
             string SQL = daoParameters.replaceAllParameters("DELETE FROM airtag_contents_scene_media_animation WHERE  contents_id = ${contentsId} AND  contents_detail_no = ${contentsDetailNo} AND  animation_no = ${animationNo}");
-            System.Data.DataTable dataTable = db.ExecuteQuery(SQL);
+            DataTable dataTable = db.ExecuteQuery(SQL);
         }
         catch (SqliteException ex)
         {

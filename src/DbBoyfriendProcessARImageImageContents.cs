@@ -1,5 +1,4 @@
 using System;
-using Telmevik.Lib.Database;
 
 /// <summary>
 /// Holds one image_contents record with the same fields the top-screen item carries; the update

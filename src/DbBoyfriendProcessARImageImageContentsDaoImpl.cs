@@ -1,4 +1,3 @@
-using Telmevik.Lib.Database;
 using System.Data;
 
 

@@ -1,5 +1,4 @@
 using System;
-using Telmevik.Lib.Database;
 
 /// <summary>
 /// One row of image_contents as shown on the top screen. It is filled column by column from a

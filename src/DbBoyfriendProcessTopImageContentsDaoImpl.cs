@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Telmevik.Lib.Database;
 using System.Data;
 
 /// <summary>

@@ -1,4 +1,3 @@
-using Telmevik.Lib.Database;
 
 /// <summary>
 /// Pairs a detail number with a URL string. Fields and accessors are plain, with no checks.

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Data;
 using System;
 using System.Collections.Generic;
-using Mono.Data.SqliteClient;
 using Ionic.Zip;
 
 

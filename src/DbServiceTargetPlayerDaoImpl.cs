@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using Ionic.Zip;
-using DbAccess;
 
 public class DbServiceTargetPlayerDaoImpl : DbServiceTargetPlayerDao {
 

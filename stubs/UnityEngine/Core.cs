@@ -1,0 +1,168 @@
+// Stand-in for the Unity engine (UnityEngine): the static services and value types that the
+// project calls. Paths come from settings (environment variables) with defaults under the working
+// folder; what a device would do (open a URL, play a movie full screen, quit) is printed.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+
+namespace UnityEngine
+{
+	public static class Debug
+	{
+		public static void Log(object message) { Console.WriteLine(message); }
+		public static void LogWarning(object message) { Console.WriteLine("[warning] " + message); }
+		public static void LogError(object message) { Console.WriteLine("[error] " + message); }
+		public static void LogException(Exception e) { Console.WriteLine("[exception] " + e); }
+	}
+
+	public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, WindowsEditor, IPhonePlayer, Android, LinuxPlayer }
+
+	public static class Application
+	{
+		static string Setting(string name, string fallback)
+		{
+			string value = Environment.GetEnvironmentVariable(name);
+			return Path.GetFullPath(string.IsNullOrEmpty(value) ? fallback : value);
+		}
+		/// <summary>ARV_PERSISTENT_DATA_PATH, default ./PersistentData.</summary>
+		public static string persistentDataPath { get { return Directory.CreateDirectory(Setting("ARV_PERSISTENT_DATA_PATH", "PersistentData")).FullName; } }
+		/// <summary>ARV_STREAMING_ASSETS_PATH, default ./Assets/StreamingAssets.</summary>
+		public static string streamingAssetsPath { get { return Setting("ARV_STREAMING_ASSETS_PATH", Path.Combine("Assets", "StreamingAssets")); } }
+		/// <summary>ARV_DATA_PATH, default ./Assets (where Resources/ lies).</summary>
+		public static string dataPath { get { return Setting("ARV_DATA_PATH", "Assets"); } }
+		public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
+		public static string loadedLevelName { get { return Engine.LoadedScene; } }
+
+		public static void LoadLevel(string name) { Engine.PendingScene = name; }
+		public static void OpenURL(string url) { Console.WriteLine("[device] open URL " + url); }
+		public static void Quit() { Console.WriteLine("[device] quit"); Engine.QuitRequested = true; }
+	}
+
+	public enum FullScreenMovieControlMode { Full, Minimal, CancelOnInput, Hidden }
+	public enum FullScreenMovieScalingMode { None, AspectFit, AspectFill, Fill }
+
+	public static class Handheld
+	{
+		/// <summary>The device's player: the movie is a StreamingAssets file.</summary>
+		public static bool PlayFullScreenMovie(string path, Color bgColor, FullScreenMovieControlMode controlMode, FullScreenMovieScalingMode scalingMode)
+		{
+			string file = Path.Combine(Application.streamingAssetsPath, path);
+			if (!File.Exists(file)) { Console.WriteLine("[device] movie not found: " + file); return false; }
+			Console.WriteLine("[device] play full screen movie " + file + " (" + controlMode + ", " + scalingMode + ")");
+			return true;
+		}
+	}
+
+	public static class Time
+	{
+		static readonly Stopwatch clock = Stopwatch.StartNew();
+		public static float time;
+		public static float deltaTime;
+		public static float realtimeSinceStartup { get { return (float)clock.Elapsed.TotalSeconds; } }
+	}
+
+	public static class Screen
+	{
+		public static int width = 640;
+		public static int height = 960;
+	}
+
+	public static class Mathf
+	{
+		public static float Pow(float f, float p) { return (float)Math.Pow(f, p); }
+		public static float Round(float f) { return (float)Math.Round(f); }
+	}
+
+	public static class Random
+	{
+		static readonly System.Random random = new System.Random();
+		public static int Range(int min, int max) { lock (random) return max <= min ? min : random.Next(min, max); }
+		public static float Range(float min, float max) { lock (random) return min + (float)random.NextDouble() * (max - min); }
+	}
+
+	public static class Resources
+	{
+		/// <summary>Reads Assets/Resources/name.prefab: one component type name a line.</summary>
+		public static Object Load(string name)
+		{
+			string file = Path.Combine(Path.Combine(Application.dataPath, "Resources"), name + ".prefab");
+			if (!File.Exists(file)) return null;
+			return Prefab.Read(file, Path.GetFileName(name));
+		}
+		public static void UnloadUnusedAssets() { }
+	}
+
+	/// <summary>The plain-text prefab files of this project (not Unity's format).</summary>
+	public static class Prefab
+	{
+		public static GameObject Read(string file, string name)
+		{
+			var root = new GameObject(name, true);
+			foreach (string line in File.ReadAllLines(file).Select(l => l.Trim()).Where(l => l.Length > 0 && !l.StartsWith("#")))
+				root.AddComponentQuiet(FindType(line));
+			return root;
+		}
+
+		public static Type FindType(string typeName)
+		{
+			foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
+			{
+				Type t = assembly.GetType(typeName) ?? assembly.GetType("UnityEngine." + typeName);
+				if (t != null) return t;
+			}
+			throw new TypeLoadException("no component type " + typeName);
+		}
+	}
+
+	public struct Vector2
+	{
+		public float x, y;
+		public Vector2(float x, float y) { this.x = x; this.y = y; }
+		public override string ToString() { return "(" + x + ", " + y + ")"; }
+	}
+
+	public struct Vector3
+	{
+		public float x, y, z;
+		public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
+		public static Vector3 zero { get { return new Vector3(0, 0, 0); } }
+		public static Vector3 one { get { return new Vector3(1, 1, 1); } }
+		public static Vector3 operator +(Vector3 a, Vector3 b) { return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z); }
+		public static Vector3 operator -(Vector3 a, Vector3 b) { return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z); }
+		public static Vector3 operator *(Vector3 a, float d) { return new Vector3(a.x * d, a.y * d, a.z * d); }
+		public static bool operator ==(Vector3 a, Vector3 b) { return a.x == b.x && a.y == b.y && a.z == b.z; }
+		public static bool operator !=(Vector3 a, Vector3 b) { return !(a == b); }
+		public override bool Equals(object o) { return o is Vector3 && this == (Vector3)o; }
+		public override int GetHashCode() { return x.GetHashCode() ^ y.GetHashCode() ^ z.GetHashCode(); }
+		public override string ToString() { return "(" + x + ", " + y + ", " + z + ")"; }
+	}
+
+	public struct Vector4
+	{
+		public float x, y, z, w;
+		public Vector4(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
+		public static float Dot(Vector4 a, Vector4 b) { return a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w; }
+	}
+
+	/// <summary>A rotation, kept as its Euler angles.</summary>
+	public struct Quaternion
+	{
+		Vector3 angles;
+		public static Quaternion identity { get { return new Quaternion(); } }
+		public static Quaternion Euler(Vector3 euler) { return new Quaternion { angles = euler }; }
+		public Vector3 eulerAngles { get { return angles; } set { angles = value; } }
+	}
+
+	public struct Color
+	{
+		public float r, g, b, a;
+		public Color(float r, float g, float b) : this(r, g, b, 1f) { }
+		public Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
+		public static Color black { get { return new Color(0, 0, 0, 1); } }
+		public static Color white { get { return new Color(1, 1, 1, 1); } }
+		public static implicit operator Vector4(Color c) { return new Vector4(c.r, c.g, c.b, c.a); }
+		public override string ToString() { return "RGBA(" + r + ", " + g + ", " + b + ", " + a + ")"; }
+	}
+}
