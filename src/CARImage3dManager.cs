@@ -420,7 +420,7 @@ public class CARImage3dManager : MonoBehaviour
 		//x座標
 		float x = (float)g_DbProcessArImageImageContentsSceneMedia.getPositionX();
 		float y = (float)g_DbProcessArImageImageContentsSceneMedia.getPositionY();
-		float z = (float)g_DbProcessArImageImageContentsSceneMedia.getPositionX();
+		float z = (float)g_DbProcessArImageImageContentsSceneMedia.getPositionZ();
 		setPosition(x, y, z);
 
 		float rot_x = (float)g_DbProcessArImageImageContentsSceneMedia.getRotationX();

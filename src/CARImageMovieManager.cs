@@ -390,7 +390,7 @@ public class CARImageMovieManager : MonoBehaviour {
 
         float tmp_offset_x = (float)g_DbProcessArImageImageContentsSceneMedia.getPositionX();
         float tmp_offset_y = (float)g_DbProcessArImageImageContentsSceneMedia.getPositionY();
-        float tmp_offset_z = (float)g_DbProcessArImageImageContentsSceneMedia.getPositionX();
+        float tmp_offset_z = (float)g_DbProcessArImageImageContentsSceneMedia.getPositionZ();
 
         setPosition(tmp_offset_x, tmp_offset_y, tmp_offset_z);
 

@@ -25,15 +25,13 @@ public class CBroadcastMessageObject : MonoBehaviour {
 	public void sendMessageImageTargetPlay( object paramObject )
 	{
 		GameObject target = GameObject.Find("ARImageTargetRoot(Clone)");
-		// Sends "onChangeEvent" whatever this method's name suggests. The receivers' names are
-		// what matter.
-		target.BroadcastMessage("onChangeEvent", paramObject, SendMessageOptions.DontRequireReceiver);
+		target.BroadcastMessage("onPlayEvent", paramObject, SendMessageOptions.DontRequireReceiver);
 	}
 
 	public void sendMessageImageTargetChangeContents( object paramObject )
 	{
 		GameObject target = GameObject.Find("ARImageTargetRoot(Clone)");
-		target.BroadcastMessage("onPlayEvent", paramObject, SendMessageOptions.DontRequireReceiver);
+		target.BroadcastMessage("onChangeEvent", paramObject, SendMessageOptions.DontRequireReceiver);
 	}
 
 }

@@ -11,7 +11,7 @@ public class db_cl_base : SqliteDatabase
 {
 
 
-  private static bool g_checkTransaction;
+  private bool g_checkTransaction;
 
   private GUIExtension_Path g_GUIExtension_Path;
   private GUIExtension_File g_GUIExtension_File;
@@ -122,8 +122,8 @@ public class db_cl_base : SqliteDatabase
   }
 
   /// <summary>
-  /// Only the first call opens a transaction; nested calls do nothing. The flag is static, so every
-  /// instance shares it.
+  /// Only the first call opens a transaction; nested calls do nothing. The flag belongs to this
+  /// instance, as the connection does.
   /// </summary>
   public void startTransaction()
   {

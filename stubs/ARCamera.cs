@@ -39,6 +39,7 @@ public static class ARCamera
 	public static void Start()
 	{
 		Started = true;
+		foreach (string gone in targets.Where(t => t.Value.gameObject == null).Select(t => t.Key).ToList()) targets.Remove(gone);
 		Debug.Log("[camera] started, " + targets.Count + " targets");
 	}
 
@@ -54,7 +55,8 @@ public static class ARCamera
 			return false;
 		}
 		Debug.Log("[camera] target " + targetName + (found ? " found" : " lost"));
-		(found ? t.onFound : t.onLost)();
+		try { (found ? t.onFound : t.onLost)(); }
+		catch (Exception e) { Debug.LogException(e); }
 		return true;
 	}
 

@@ -35,7 +35,6 @@ public static class App
 	public static void NewProcess()
 	{
 		typeof(db_cl_base).GetField("g_checkDatabaseFlg", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
-		typeof(db_cl_base).GetField("g_checkTransaction", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
 		GUISceneManager.Instance.NextProcess = "CTopWindow";
 		ARCamera.Reset();
 		output = new StringWriter();
@@ -54,6 +53,27 @@ public static class App
 	{
 		Program.Command(command);
 		Engine.Frames(frames);
+	}
+
+	/// <summary>Runs frames until the condition holds (loads finish on their own threads).</summary>
+	public static bool FramesUntil(Func<bool> condition)
+	{
+		var clock = System.Diagnostics.Stopwatch.StartNew();
+		while (!condition())
+		{
+			if (clock.Elapsed.TotalSeconds > 10) return false;
+			Engine.Frame();
+			System.Threading.Thread.Sleep(1);
+		}
+		return true;
+	}
+
+	/// <summary>Top, then a service's Start screen, then the AR camera.</summary>
+	public static void OpenCamera(string topButton)
+	{
+		Launch();
+		Do("tap " + topButton);
+		Do("tap OnTouch_Start_ArCamera");
 	}
 
 	public static T Hub<T>() where T : Component { return GameObject.Find("GUIManager").GetComponent<T>(); }

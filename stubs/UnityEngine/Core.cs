@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -94,15 +95,38 @@ namespace UnityEngine
 		public static void UnloadUnusedAssets() { }
 	}
 
-	/// <summary>The plain-text prefab files of this project (not Unity's format).</summary>
+	/// <summary>The plain-text prefab files of this project (not Unity's format): one component type
+	/// a line, optionally followed by inspector values as field=value (an array: values split by ',').</summary>
 	public static class Prefab
 	{
 		public static GameObject Read(string file, string name)
 		{
 			var root = new GameObject(name, true);
 			foreach (string line in File.ReadAllLines(file).Select(l => l.Trim()).Where(l => l.Length > 0 && !l.StartsWith("#")))
-				root.AddComponentQuiet(FindType(line));
+			{
+				string[] words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+				Component c = root.AddComponentQuiet(FindType(words[0]));
+				foreach (string pair in words.Skip(1))
+				{
+					string[] kv = pair.Split(new[] { '=' }, 2);
+					var field = c.GetType().GetField(kv[0], BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+					field.SetValue(c, Value(field.FieldType, kv[1]));
+				}
+			}
 			return root;
+		}
+
+		static object Value(Type type, string text)
+		{
+			if (type.IsArray)
+			{
+				string[] items = text.Split(',');
+				Array array = Array.CreateInstance(type.GetElementType(), items.Length);
+				for (int i = 0; i < items.Length; i++) array.SetValue(Value(type.GetElementType(), items[i]), i);
+				return array;
+			}
+			if (type == typeof(Shader)) return Shader.Find(text);
+			return Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		public static Type FindType(string typeName)

@@ -67,8 +67,9 @@ namespace UnityEngine
 		public void Play() { Play(0); }
 		public void Play(ulong delay)
 		{
+			if (clip == null) return;
 			isPlaying = true;
-			Debug.Log("[audio] play " + (clip == null ? "(no clip)" : clip.name) + (loop ? " (loop)" : "") + " on " + gameObject.name);
+			Debug.Log("[audio] play " + clip.name + (loop ? " (loop)" : "") + " on " + gameObject.name);
 		}
 		public void Stop() { if (isPlaying) Debug.Log("[audio] stop on " + gameObject.name); isPlaying = false; }
 		public void Pause() { if (isPlaying) Debug.Log("[audio] pause on " + gameObject.name); isPlaying = false; }
