@@ -280,18 +280,15 @@ public class CURLSchemeManager
         //解析してチェック
         blnAnalysis = analysis(urlScheme, out str_serviceId, out str_clientId, out str_serviceDiv, out str_clientUrlScheme);
 
-        //アクティブサービスＩＤと解析したサービスＩＤを比較
+        //アクティブサービスＩＤと解析したサービスＩＤを(数値として)比較
         if (blnAnalysis)
         {
             string _activerId = getActivServiceId();
-            result = _activerId.CompareTo(str_serviceId);
+            result = Convert.ToInt32(_activerId, 10).CompareTo(Convert.ToInt32(str_serviceId, 10));
         }
 
         //from and toが等しいかどうかに基づいて整数を返します
-        if (result == 0)
-        {
-            blnAnalysis = true;
-        }
+        blnAnalysis = (result == 0);
         return blnAnalysis;
     }
 

@@ -36,15 +36,13 @@ public class ARImageTests
 
 		App.Do("found 2");
 		Assert.Null(Media<CARImagePhotoManager>(1));
-		Assert.True(App.FramesUntil(() => Media<CARImage3dManager>(2).isPlay3d()));
-		Assert.True(Media<CARImage3dAudioManager>(2).isPlaying());
+		Assert.True(App.FramesUntil(() => Media<CARImage3dManager>(2).isPlay3d() && Media<CARImage3dAudioManager>(2).isPlaying()));
 
 		App.Do("found 3");
 		Assert.True(App.FramesUntil(() => Media<CARImageAudioManager>(3).isPlaying()));
 
 		App.Do("found 4");
-		Assert.True(App.FramesUntil(() => Media<CARImageMovieManager>(4).isPlaying()));
-		Assert.True(Media<AudioSource>(4).isPlaying);
+		Assert.True(App.FramesUntil(() => Media<CARImageMovieManager>(4).isPlaying() && Media<AudioSource>(4).isPlaying));
 		Assert.Equal(new Vector3(0, 0.5f, 0), Media<CARImageMovieManager>(4).transform.Find("ARImageMobileMovieTextureAlphaCanvas_01").localPosition);
 		Assert.Null(Media<CARImageAudioManager>(3));
 	}
