@@ -8,11 +8,21 @@ public static class Program
 {
 	const int FramesPerCommand = 30;
 
+	/// <summary>Frames at the device's pace, so that loads on other threads can finish meanwhile.</summary>
+	static void RunFrames()
+	{
+		for (int i = 0; i < FramesPerCommand && !Engine.QuitRequested; i++)
+		{
+			Engine.Frame();
+			System.Threading.Thread.Sleep((int)(Engine.FrameTime * 1000));
+		}
+	}
+
 	public static int Main()
 	{
 		Engine.SceneBuilder = BuildScene;
 		Engine.LoadScene("Top");
-		Engine.Frames(FramesPerCommand);
+		RunFrames();
 		string line;
 		while (!Engine.QuitRequested && (line = Console.ReadLine()) != null)
 		{
@@ -21,7 +31,7 @@ public static class Program
 			Console.WriteLine("> " + line);
 			if (line == "quit") break;
 			Command(line);
-			Engine.Frames(FramesPerCommand);
+			RunFrames();
 		}
 		return 0;
 	}

@@ -65,10 +65,26 @@ public class CARImageWindow : CWindow, CARImageWindowIF {
 		Debug.Log("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxTest1 time = " + t.ToString() + "(ms)");
 		
 		g_CContentsDownLoadManager.setList();
+		downloadNext();
 
 
         gUIManager_ARImage.SetActive_ARImage_Itunes(false);
     }
+
+	/// <summary>
+	/// 端末にないコンテンツを一つずつダウンロードし、保存したら完了にして次へ進む
+	/// </summary>
+	private void downloadNext()
+	{
+		NetAccess netAccess = g_CContentsDownLoadManager.getNextDownloadNetAccess();
+		if (netAccess != null)
+		{
+			gUIManager_ARImage.StartFileLoad(netAccess, g_CContentsDownLoadManager.getSaveScenePath(), _savePath => {
+				g_CContentsDownLoadManager.setDownloadComplete();
+				downloadNext();
+			});
+		}
+	}
 
     public void OnApplicationFocus()
     {

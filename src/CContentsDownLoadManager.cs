@@ -303,10 +303,7 @@ public class CContentsDownLoadManager
 				}
 			}
 			bool bSnapshotFlag = item.getG_downloadCompleteSnapshotFlag ();
-			// This check leaves out the insert division that getNextDownloadNetAccess tests. A
-			// snapshot that was never requested is therefore set complete here and costs one call
-			// with nothing downloaded.
-			if (!bSnapshotFlag) {
+			if (!bSnapshotFlag && item.getSnapshotPictureInsertDiv () == (int)INSERT_PICTURE_DIV.USE_DIV) {
 				item.setG_downloadCompleteSnapshotFlag (true);
 				return;
 			}

@@ -74,7 +74,7 @@ public class CContentsDownloadIconManager
 	/// <returns>NetAccessArCameraImageContentsIcon</returns>
 	public NetAccessArCameraImageContentsIcon getUrlDownload ()
 	{	
-		NetAccessArCameraImageContentsIcon result = new NetAccessArCameraImageContentsIcon (null, g_activServiceId, g_contentsId);
+		NetAccessArCameraImageContentsIcon result = new NetAccessArCameraImageContentsIcon (new CContentsInfoManager ().getContentsGeturlList (), g_activServiceId, g_contentsId);
 		return result;
 	}
 	/// <summary>

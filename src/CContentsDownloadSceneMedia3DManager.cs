@@ -122,7 +122,7 @@ public class CContentsDownloadSceneMedia3DManager
 	public NetAccessArCameraImageContentsSceneMedia getUrlDownload ()
 	{	
 		// The media division 3 passed here is fixed by this class, not taken from the item.
-		NetAccessArCameraImageContentsSceneMedia result = new NetAccessArCameraImageContentsSceneMedia (null, g_activServiceId, g_contentsId, g_contentsDetailNo, G_MEDIA_DIV_NB);
+		NetAccessArCameraImageContentsSceneMedia result = new NetAccessArCameraImageContentsSceneMedia (new CContentsInfoManager ().getContentsGeturlList (), g_activServiceId, g_contentsId, g_contentsDetailNo, G_MEDIA_DIV_NB);
 		return result;
 	}
 }

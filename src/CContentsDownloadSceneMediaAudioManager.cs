@@ -92,7 +92,7 @@ public class CContentsDownloadSceneMediaAudioManager
 	public NetAccessArCameraImageContentsSceneMedia getUrlDownload ()
 	{	
 		// The media division 4 is fixed by this class.
-		NetAccessArCameraImageContentsSceneMedia result = new NetAccessArCameraImageContentsSceneMedia (null, g_activServiceId, g_contentsId, g_contentsDetailNo, G_MEDIA_DIV_NB);
+		NetAccessArCameraImageContentsSceneMedia result = new NetAccessArCameraImageContentsSceneMedia (new CContentsInfoManager ().getContentsGeturlList (), g_activServiceId, g_contentsId, g_contentsDetailNo, G_MEDIA_DIV_NB);
 		return result;
 	}
 }

@@ -120,7 +120,7 @@ public class CContentsDownloadSceneMediaMovieManager
 	public NetAccessArCameraImageContentsSceneMedia getUrlDownload ()
 	{	
 		// The media division 5 is fixed by this class.
-		NetAccessArCameraImageContentsSceneMedia result = new NetAccessArCameraImageContentsSceneMedia (null, g_activServiceId, g_contentsId, g_contentsDetailNo, G_MEDIA_DIV_NB);
+		NetAccessArCameraImageContentsSceneMedia result = new NetAccessArCameraImageContentsSceneMedia (new CContentsInfoManager ().getContentsGeturlList (), g_activServiceId, g_contentsId, g_contentsDetailNo, G_MEDIA_DIV_NB);
 		return result;
 	}
 }

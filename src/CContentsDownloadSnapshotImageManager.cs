@@ -66,7 +66,7 @@ public class CContentsDownloadSnapshotImageManager
 	/// <returns>NetAccessArCameraImageContentsSnapshotPictureInsertImage</returns>
 	public NetAccessArCameraImageContentsSnapshotPictureInsertImage getUrlDownload ()
 	{	
-		NetAccessArCameraImageContentsSnapshotPictureInsertImage result = new NetAccessArCameraImageContentsSnapshotPictureInsertImage (null, g_activServiceId, g_contentsId);
+		NetAccessArCameraImageContentsSnapshotPictureInsertImage result = new NetAccessArCameraImageContentsSnapshotPictureInsertImage (new CContentsInfoManager ().getContentsGeturlList (), g_activServiceId, g_contentsId);
 		return result;
 	}	
 }

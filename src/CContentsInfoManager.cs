@@ -204,6 +204,32 @@ public class CContentsInfoManager
     }
 
     /// <summary>
+    /// コンテンツサーバーのURLリストを取得する.
+    /// </summary>
+    /// <returns></returns>
+    public List<DbContentsGeturl> getContentsGeturlList()
+    {
+        //＜トランザクション指示＞
+        bool blnStartedTransaction = g_db_cl_base.getopenFlg();
+        if (!blnStartedTransaction)
+        {
+            g_db_cl_base.OpenDB();
+            g_db_cl_base.startTransaction();
+        }
+
+        List<DbContentsGeturl> list = new DbContentsGeturlDaoImpl(g_db_cl_base).findAll();
+
+        //＜トランザクション指示＞
+        if (!blnStartedTransaction)
+        {
+            g_db_cl_base.endTransaction();
+            g_db_cl_base.CloseDB();
+        }
+
+        return list;
+    }
+
+    /// <summary>
     /// シーンメディアを取得する.
     /// </summary>
     /// <returns></returns>
@@ -211,7 +237,7 @@ public class CContentsInfoManager
     {
         int serviceId = getActivServiceId();
         NetAccessArCameraImageContentsSceneMedia netAccessArCameraImageContentsSceneMedia =
-            new NetAccessArCameraImageContentsSceneMedia(null, serviceId, contents_id, contents_detail_no, media_div);
+            new NetAccessArCameraImageContentsSceneMedia(getContentsGeturlList(), serviceId, contents_id, contents_detail_no, media_div);
         return netAccessArCameraImageContentsSceneMedia;
     }
 
@@ -223,7 +249,7 @@ public class CContentsInfoManager
     {
         int serviceId = getActivServiceId();
         NetAccessArCameraImageContentsSceneMediaSound netAccessArCameraImageContentsSceneMediaSound =
-            new NetAccessArCameraImageContentsSceneMediaSound(null, serviceId, contents_id, contents_detail_no, media_div);
+            new NetAccessArCameraImageContentsSceneMediaSound(getContentsGeturlList(), serviceId, contents_id, contents_detail_no, media_div);
         return netAccessArCameraImageContentsSceneMediaSound;
     }
 
@@ -235,7 +261,7 @@ public class CContentsInfoManager
     {
         int serviceId = getActivServiceId();
         NetAccessArCameraImageContentsIcon netAccessArCameraImageContentsIcon =
-            new NetAccessArCameraImageContentsIcon(null, serviceId, contents_id);
+            new NetAccessArCameraImageContentsIcon(getContentsGeturlList(), serviceId, contents_id);
         return netAccessArCameraImageContentsIcon;
     }
 
@@ -247,7 +273,7 @@ public class CContentsInfoManager
     {
         int serviceId = getActivServiceId();
         NetAccessArCameraImageContentsSnapshotPictureInsertImage netAccessArCameraImageContentsSnapshotPictureInsertImage =
-            new NetAccessArCameraImageContentsSnapshotPictureInsertImage(null, serviceId, contents_id);
+            new NetAccessArCameraImageContentsSnapshotPictureInsertImage(getContentsGeturlList(), serviceId, contents_id);
         return netAccessArCameraImageContentsSnapshotPictureInsertImage;
     }
 

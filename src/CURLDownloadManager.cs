@@ -85,7 +85,7 @@ public class CURLDownloadManager
     /// <summary>
     /// メディア区分キー.
     /// </summary>
-    string G_MEDIA_DIV_KEY = "MXX";
+    string G_MEDIA_DIV_KEY = "MDXX";
 
     /// <summary>
     /// サービスダウンロードのURL
@@ -112,7 +112,7 @@ public class CURLDownloadManager
     /// "http://contentstest1.arviewer.example/ar_camera_image_contents_scene_media.ws?version_id=1&market_div=2&service_id=1&contents_id=1&contents_detail_no=1&media_div=2"
     /// "http://contentstest1.arviewer.example/ar_camera_image_contents_scene_media.ws?version_id=1&market_div=2&service_id=3&contents_id=1&contents_detail_no=1&media_div=2"
     /// </summary>
-    string G_URL_MEDIA_DOWNLOAD = "ar_camera_image_contents_scene_media.ws?version_id=VXX&market_div=MXX&service_id=SXX1&contents_id=CXX&contents_detail_no=CDXX&media_div=MXX";
+    string G_URL_MEDIA_DOWNLOAD = "ar_camera_image_contents_scene_media.ws?version_id=VXX&market_div=MXX&service_id=SXX1&contents_id=CXX&contents_detail_no=CDXX&media_div=MDXX";
 
     /// <summary>
     /// コンストラクター

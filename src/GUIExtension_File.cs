@@ -78,9 +78,7 @@ public class GUIExtension_File
 
 
 		// ファイルが圧縮ファイルだったら解凍処理に入る
-		if ( zipCheck > 0 ) {
-			g_isZipFlg = true;
-		}
+		g_isZipFlg = zipCheck > 0;
 	}
 
 
@@ -312,6 +310,7 @@ public class GUIExtension_File
 	private void saveByteFile( string saveFilePath, byte[] saveByteData ) {
 		// 変数初期化
 		g_lockObjectSync = new object();
+		g_progressCount = 0;
 
 
 		// スレッド作成

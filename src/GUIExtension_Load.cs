@@ -94,7 +94,8 @@ public class GUIExtension_Load : MonoBehaviour
         {
             throw new IndexOutOfRangeException();
         }
-        //FormData 作成
+        //FormData 作成(項目がなければGET)
+        wwwForm = null;
         if (_urlParamKey.Length > 0)
         {
             wwwForm = new WWWForm();

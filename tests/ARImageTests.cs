@@ -12,7 +12,7 @@ public class ARImageTests
 	static T Media<T>(int id) where T : class { return Target(id).gameObject.GetComponentInChildren<T>(); }
 
 	[Theory]
-	[InlineData("OnTouch_Top_SearchMember", new[] { 1, 2, 3, 4 })]
+	[InlineData("OnTouch_Top_SearchMember", new[] { 1, 2, 3, 4, 8 })]
 	[InlineData("OnTouch_Top_Bromide", new[] { 5, 6, 7 })]
 	public void TheCameraBuildsTheTargetsOfTheActiveServicesGroup(string service, int[] contents)
 	{

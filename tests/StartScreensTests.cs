@@ -18,7 +18,7 @@ public class StartScreensTests
 		App.Launch();
 		Assert.True(File.Exists(Path.Combine(App.DataPath, "arv.db")));
 		Assert.Contains("makeTBL--START", App.Printed());
-		Assert.Equal(7L, Scalar("SELECT count(*) AS v FROM image_contents"));
+		Assert.Equal(8L, Scalar("SELECT count(*) AS v FROM image_contents"));
 
 		App.Sql("UPDATE image_contents SET contents_name = 'kept' WHERE contents_id = 1");
 		App.NewProcess();
