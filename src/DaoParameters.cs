@@ -36,12 +36,9 @@ public class DaoParameters {
 		if (value == null) {
 			return string.Empty;
 		}
-		string ret = value.ToString();
-		string[] escapeStrings = new string[]{ "'", "\"", ">", "<", "_", "%", @"\" };
-		for (int i = 0; i < escapeStrings.Length; i++) {
-			ret = ret.Replace(escapeStrings[i], @"\" + escapeStrings[i]);
-		}
-		return ret;
+		// Kept as given: replaceAllParameters doubles each ' when it quotes the value, and that is
+		// the only escaping an SQLite string literal needs.
+		return value.ToString();
 	}
 
 	
