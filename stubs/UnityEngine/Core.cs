@@ -96,24 +96,61 @@ namespace UnityEngine
 	}
 
 	/// <summary>The plain-text prefab files of this project (not Unity's format): one component type
-	/// a line, optionally followed by inspector values as field=value (an array: values split by ',').</summary>
+	/// a line, optionally followed by inspector values as field=value (an array: values split by ',').
+	/// A line `child <Name>` makes a child object; the lines indented below it are its components and
+	/// children. A value for a GameObject or component field is a child's path from the root
+	/// (`Button1/Label`), the component of the field's type on it; a Material value is a shader
+	/// name, a Texture value names missing art (a blank placeholder texture).</summary>
 	public static class Prefab
 	{
 		public static GameObject Read(string file, string name)
 		{
 			var root = new GameObject(name, true);
-			foreach (string line in File.ReadAllLines(file).Select(l => l.Trim()).Where(l => l.Length > 0 && !l.StartsWith("#")))
+			var owners = new List<KeyValuePair<int, GameObject>> { new KeyValuePair<int, GameObject>(-1, root) };
+			var references = new List<KeyValuePair<Component, string>>();
+			foreach (string line in File.ReadAllLines(file).Where(l => l.Trim().Length > 0 && !l.Trim().StartsWith("#")))
 			{
-				string[] words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-				Component c = root.AddComponentQuiet(FindType(words[0]));
+				int indent = line.Length - line.TrimStart().Length;
+				while (owners[owners.Count - 1].Key >= indent) owners.RemoveAt(owners.Count - 1);
+				GameObject owner = owners[owners.Count - 1].Value;
+				string[] words = line.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+				if (words[0] == "child")
+				{
+					var child = new GameObject(words[1], true);
+					child.transform.SetParentQuiet(owner.transform);
+					owners.Add(new KeyValuePair<int, GameObject>(indent, child));
+					continue;
+				}
+				Component c = owner.AddComponentQuiet(FindType(words[0]));
 				foreach (string pair in words.Skip(1))
 				{
 					string[] kv = pair.Split(new[] { '=' }, 2);
 					var field = c.GetType().GetField(kv[0], BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-					field.SetValue(c, Value(field.FieldType, kv[1]));
+					Type element = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType;
+					if (element == typeof(GameObject) || typeof(Component).IsAssignableFrom(element)) references.Add(new KeyValuePair<Component, string>(c, pair));
+					else field.SetValue(c, Value(field.FieldType, kv[1]));
 				}
 			}
+			foreach (var r in references)
+			{
+				string[] kv = r.Value.Split(new[] { '=' }, 2);
+				var field = r.Key.GetType().GetField(kv[0], BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+				field.SetValue(r.Key, Reference(root, field.FieldType, kv[1]));
+			}
 			return root;
+		}
+
+		static object Reference(GameObject root, Type type, string text)
+		{
+			if (type.IsArray)
+			{
+				string[] items = text.Split(',');
+				Array array = Array.CreateInstance(type.GetElementType(), items.Length);
+				for (int i = 0; i < items.Length; i++) array.SetValue(Reference(root, type.GetElementType(), items[i]), i);
+				return array;
+			}
+			GameObject go = root.transform.Find(text).gameObject;
+			return type == typeof(GameObject) ? (object)go : go.GetComponent(type);
 		}
 
 		static object Value(Type type, string text)
@@ -126,6 +163,8 @@ namespace UnityEngine
 				return array;
 			}
 			if (type == typeof(Shader)) return Shader.Find(text);
+			if (type == typeof(Material)) return new Material(Shader.Find(text));
+			if (typeof(Texture).IsAssignableFrom(type)) return new Texture2D { name = text };
 			return Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
@@ -161,6 +200,36 @@ namespace UnityEngine
 		public override bool Equals(object o) { return o is Vector3 && this == (Vector3)o; }
 		public override int GetHashCode() { return x.GetHashCode() ^ y.GetHashCode() ^ z.GetHashCode(); }
 		public override string ToString() { return "(" + x + ", " + y + ", " + z + ")"; }
+	}
+
+	public struct Bounds
+	{
+		public Vector3 center, size;
+		public Bounds(Vector3 center, Vector3 size) { this.center = center; this.size = size; }
+	}
+
+	/// <summary>A curve through its keys, evaluated between them along straight lines.</summary>
+	public class AnimationCurve
+	{
+		readonly List<Vector2> keys = new List<Vector2>();
+
+		public int AddKey(float time, float value)
+		{
+			int i = keys.FindIndex(k => k.x > time);
+			if (i < 0) i = keys.Count;
+			keys.Insert(i, new Vector2(time, value));
+			return i;
+		}
+
+		public float Evaluate(float time)
+		{
+			if (keys.Count == 0) return 0f;
+			if (time <= keys[0].x) return keys[0].y;
+			for (int i = 1; i < keys.Count; i++)
+				if (time <= keys[i].x)
+					return keys[i - 1].y + (keys[i].y - keys[i - 1].y) * (time - keys[i - 1].x) / (keys[i].x - keys[i - 1].x);
+			return keys[keys.Count - 1].y;
+		}
 	}
 
 	public struct Vector4

@@ -204,11 +204,14 @@ namespace UnityEngine
 			foreach (Coroutine c in coroutines.Where(c => c.owner == obj || (obj is GameObject && c.owner.gameObject == obj)).ToList()) Finish(c);
 		}
 
-		/// <summary>Instantiate: copies the object tree, components with their fields, then wakes it.</summary>
+		/// <summary>Instantiate: copies the object tree, components with their fields (references into the
+		/// tree pointed at the copies, as Unity does), then wakes it.</summary>
 		internal static Object Clone(Object original, Vector3? position, Quaternion? rotation)
 		{
 			GameObject source = original as GameObject ?? ((Component)original).gameObject;
-			GameObject copy = CloneTree(source, null);
+			var copies = new Dictionary<Object, Object>();
+			GameObject copy = CloneTree(source, null, copies);
+			foreach (Object o in copies.Values.ToList()) if (o is Component) Remap((Component)o, copies);
 			copy.name = source.name + "(Clone)";
 			if (position.HasValue) copy.transform.localPosition = position.Value;
 			if (rotation.HasValue) copy.transform.localRotation = rotation.Value;
@@ -217,9 +220,11 @@ namespace UnityEngine
 			return copy.GetComponent(original.GetType());
 		}
 
-		static GameObject CloneTree(GameObject source, Transform parent)
+		static GameObject CloneTree(GameObject source, Transform parent, Dictionary<Object, Object> copies)
 		{
 			var copy = new GameObject(source.name);
+			copies[source] = copy;
+			copies[source.transform] = copy.transform;
 			copy.activeSelfFlag = source.activeSelfFlag;
 			copy.layer = source.layer;
 			copy.tag = source.tag;
@@ -230,12 +235,30 @@ namespace UnityEngine
 			foreach (Component c in source.components.Skip(1).ToList())
 			{
 				Component n = copy.AddComponentQuiet(c.GetType());
+				copies[c] = n;
 				for (Type t = c.GetType(); t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
 					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 						f.SetValue(n, f.GetValue(c));
 			}
-			foreach (Transform child in source.transform) CloneTree(child.gameObject, copy.transform);
+			foreach (Transform child in source.transform) CloneTree(child.gameObject, copy.transform, copies);
 			return copy;
+		}
+
+		static void Remap(Component c, Dictionary<Object, Object> copies)
+		{
+			for (Type t = c.GetType(); t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
+				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+				{
+					object value = f.GetValue(c);
+					Object copy;
+					if (value is Object && copies.TryGetValue((Object)value, out copy)) f.SetValue(c, copy);
+					var array = value as Array;
+					if (array == null || !typeof(Object).IsAssignableFrom(f.FieldType.GetElementType())) continue;
+					Array mapped = (Array)array.Clone();
+					for (int i = 0; i < array.Length; i++)
+						if (array.GetValue(i) is Object && copies.TryGetValue((Object)array.GetValue(i), out copy)) mapped.SetValue(copy, i);
+					f.SetValue(c, mapped);
+				}
 		}
 	}
 
