@@ -46,7 +46,7 @@ public class GUIController_Error : MonoBehaviour {
 		case 2:	if(ePrefab2){error = NGUITools.AddChild(ePanel, ePrefab2);}break;
 		}
 
-		if(shade != null){
+		if(eShade != null){
 			shade = NGUITools.AddChild(ePanel, eShade);
 			shade.transform.localPosition = Vector3.zero;
 			shade.transform.localScale = new Vector3(Screen.width,Screen.height,0);
