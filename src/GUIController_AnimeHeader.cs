@@ -133,6 +133,7 @@ public class GUIController_AnimeHeader : GUIController_Anime {
 	
 	public void OnCompleteAnimeEndHeader()
 	{
+		DestoryAnime();
 		OnCompleteAnimeEnd();
 	}
 

@@ -159,6 +159,7 @@ public class GUIController_ErrorHeader : GUIController_Error
     void CloseErrorHeaderComplete(string _oncomplete)
     {
         isAnime = false;
+        ErrorDestory();
         GUIExtension_Message.SendEvent(gameObject, _oncomplete);
     }
 
