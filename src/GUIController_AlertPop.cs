@@ -15,15 +15,15 @@ public class GUIController_AlertPop :GUIController_Alert {
 	{
 		SetType(1);
 		base.SetError(_title,_content,_btn1Label,_btn1Func);
-		// A new instance is made only while an alert already exists.
-		if(alert != null){AlertInstance(1);}
+		// A new instance is made only while no alert is shown.
+		if(alert == null){AlertInstance(1);}
 	}
 	
 	public override void SetError(string _title ,string _content, string _btn1Label,string _btn1Func,string _btn2Label,string _btn2Func)
 	{
 		SetType(2);
 		base.SetError(_title,_content,_btn1Label,_btn1Func,_btn2Label,_btn2Func);
-		if(alert != null){AlertInstance(2);}
+		if(alert == null){AlertInstance(2);}
 	}
 	
 	protected override void OpenAlert()
@@ -38,7 +38,7 @@ public class GUIController_AlertPop :GUIController_Alert {
 
 	protected void SetInstance(int _count)
 	{
-		if(alert != null){
+		if(alert == null){
 			switch(_count)
 			{
 			case 0:	AlertInstance(0);break;
