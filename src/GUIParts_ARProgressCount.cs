@@ -42,10 +42,10 @@ public class GUIParts_ARProgressCount : GUIParts_ARProgress {
 
 	private void SetTexture2(string _str)
 	{
-		// A middle digit of 0 leaves the previous texture in place.
 		switch(_str)
 		{
 			case "0":
+				panel[1].renderer.material.mainTexture = texture[0];
 			break;
 			
 			case "1":
@@ -90,8 +90,7 @@ public class GUIParts_ARProgressCount : GUIParts_ARProgress {
 	{
 		switch(_str)
 		{
-			// Only the ones digit draws texture[0]. The other panels keep their old sprite on
-			// zero.
+			// The hundreds panel alone keeps its old sprite on zero.
 			case "0":
 				panel[2].renderer.material.mainTexture = texture[0];
 			break;
