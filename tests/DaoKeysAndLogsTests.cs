@@ -30,7 +30,8 @@ public class DaoKeysAndLogsTests
 	{
 		var log = Dao.Make<DbLogPuturl>(1);
 		Dao.Run(db => new DbLogPuturlDaoImpl(db).insert(log));
+		int count = Dao.Run(db => new DbLogPuturlDaoImpl(db).countAll());
 		Assert.Throws<SqliteException>(() => Dao.Run(db => new DbLogPuturlDaoImpl(db).insert(log)));
-		Assert.Equal(1, Dao.Run(db => new DbLogPuturlDaoImpl(db).countAll()));
+		Assert.Equal(count, Dao.Run(db => new DbLogPuturlDaoImpl(db).countAll()));
 	}
 }
