@@ -15,15 +15,15 @@ public class GUIController_AlertPop :GUIController_Alert {
 	{
 		SetType(1);
 		base.SetError(_title,_content,_btn1Label,_btn1Func);
-		// A new instance is made only while no alert is shown.
-		if(alert == null){AlertInstance(1);}
+		// A new instance, labelled from the front of the queue, is made only while no alert is shown.
+		if(alert == null){SetInstance(1);}
 	}
 	
 	public override void SetError(string _title ,string _content, string _btn1Label,string _btn1Func,string _btn2Label,string _btn2Func)
 	{
 		SetType(2);
 		base.SetError(_title,_content,_btn1Label,_btn1Func,_btn2Label,_btn2Func);
-		if(alert == null){AlertInstance(2);}
+		if(alert == null){SetInstance(2);}
 	}
 	
 	protected override void OpenAlert()

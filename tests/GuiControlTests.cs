@@ -118,6 +118,11 @@ public class GuiControlTests
 		pop.SetError("Title", "Text", "OK", "M1");
 		pop.SetError("Title", "Text", "Yes", "M1", "No", "M2");
 		Assert.Equal(new[] { "Alert", "AlertShade" }, Shown());
+		Transform alert = panel.transform.Find("Alert");
+		Assert.Equal("Title", alert.Find("Title").GetComponent<UILabel>().text);
+		Assert.Equal("OK", alert.Find("Button1/Label").GetComponent<UILabel>().text);
+		Tap(alert.gameObject, "Button1");
+		Assert.Equal(new[] { "M1" }, receiver.got);
 		header.SetError("Title", "Text", 1f, "M1");
 		header.SetError("Title", "Text", "OK", "M1");
 		Assert.Equal(0, header.alertPanel.transform.childCount);
