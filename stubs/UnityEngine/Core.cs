@@ -34,7 +34,6 @@ namespace UnityEngine
 		/// <summary>ARV_DATA_PATH, default ./Assets (where Resources/ lies).</summary>
 		public static string dataPath { get { return Setting("ARV_DATA_PATH", "Assets"); } }
 		public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
-		public static string loadedLevelName { get { return Engine.LoadedScene; } }
 
 		public static void LoadLevel(string name) { Engine.PendingScene = name; }
 		public static void OpenURL(string url) { Console.WriteLine("[device] open URL " + url); }

@@ -31,7 +31,7 @@ namespace UnityEngine
 		}
 	}
 
-	public partial class WWW : IDisposable
+	public partial class WWW
 	{
 		readonly object sync = new object();
 		volatile bool done;
@@ -104,6 +104,5 @@ namespace UnityEngine
 		public string error { get { lock (sync) return failure; } }
 		public byte[] bytes { get { lock (sync) return result; } }
 		public string text { get { byte[] b = bytes; return b == null ? "" : Encoding.UTF8.GetString(b); } }
-		public void Dispose() { }
 	}
 }
