@@ -4,7 +4,7 @@
 // market_div, their values joined by '_'): data/<endpoint>/<ids>.json is answered as JSON wrapped
 // in the app's codec (GUIExtension_CodeManager), data/<endpoint>/<ids>.<ext> as it is, and a folder
 // data/<endpoint>/<ids>/ as a zip of its files. An endpoint with no ids reads data/<endpoint>.json.
-// Anything else is 404. A POST's form is logged (the access log).
+// Anything else is 404. A POST's form is logged (the access log) and answered 200.
 // Start: mono ContentServer.exe [port] (default: the setting ARV_CONTENT_SERVER_PORT, else 8480).
 using System;
 using System.IO;
@@ -71,7 +71,10 @@ public class ContentServer
 	{
 		HttpListenerRequest request = context.Request;
 		if (request.HttpMethod == "POST")
+		{
 			using (var reader = new StreamReader(request.InputStream)) Console.WriteLine("[server] POST " + request.Url.AbsolutePath + " " + reader.ReadToEnd());
+			return;
+		}
 		byte[] body = Find(request.Url.AbsolutePath, request.QueryString);
 		Console.WriteLine("[server] " + request.HttpMethod + " " + request.Url.PathAndQuery + " -> " + (body == null ? "404" : body.Length + " bytes"));
 		if (body == null)
