@@ -82,8 +82,6 @@ public class GUIManager_ARImage : GUIManager {
 		else{
 			// (nothing)
 		}
-		// Marks that Start has run, so NextProcess_ARImage can safely initialise again later.
-		firstInit = true;
 	}
 
 	/// <summary>
@@ -154,26 +152,6 @@ public class GUIManager_ARImage : GUIManager {
 		{
 
 		}
-	}
-
-	/// <summary>
-	/// 遷移先プロセスの実行
-	/// </summary>
-	public virtual void NextProcess_ARImage()
-	{
-		// 遷移後のインスタンスを有効化
-		processManagerARImageFactory.IsActive = true;
-		// Before Start has run, Init is skipped here because Start will call it anyway.
-		if( firstInit )
-		{
-			// 初期化処理
-			Init();
-		}
-	}
-	
-	protected override void GUIExtension_Json_StartFileDecode(byte[] _byte)
-	{
-		base.GUIExtension_Json_StartFileDecode(_byte);
 	}
 
 	/// <summary>

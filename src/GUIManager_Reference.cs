@@ -81,8 +81,6 @@ public class GUIManager_Reference : GUIManager {
 		else{
 			// (nothing)
 		}
-		// Marks that Start has run, so NextProcess_Reference can safely initialise again later.
-		firstInit = true;
 	}
 
 	/// <summary>
@@ -153,26 +151,6 @@ public class GUIManager_Reference : GUIManager {
 		{
 
 		}
-	}
-
-	/// <summary>
-	/// 遷移先プロセスの実行
-	/// </summary>
-	public virtual void NextProcess_Reference()
-	{
-		// 遷移後のインスタンスを有効化
-		processManagerReferenceFactory.IsActive = true;
-		// Before Start has run, Init is skipped here because Start will call it anyway.
-		if( firstInit )
-		{
-			// 初期化処理
-			Init();
-		}
-	}
-	
-	protected override void GUIExtension_Json_StartFileDecode(byte[] _byte)
-	{
-		base.GUIExtension_Json_StartFileDecode(_byte);
 	}
 
 	/// <summary>
