@@ -16,10 +16,6 @@ public class GUIExtension_NumCodeManager : GUIExtension_CodeManager
 	private int G_DIGIT_STEP = 7;
 
 
-	// 暗号化キーの最大値(A-Zの数)
-	private int G_RANDOM_KEY_MAX = 26;
-
-
 	/**
 		 * 独自形式で暗号化を開始する(数字列)
 		 */
@@ -30,7 +26,7 @@ public class GUIExtension_NumCodeManager : GUIExtension_CodeManager
 		g_thread = new Thread(_makeNumCode);
 
 
-		g_codeKey = (uint)UnityEngine.Random.Range(0, G_RANDOM_KEY_MAX);
+		g_codeKey = (uint)UnityEngine.Random.Range(0, G_LETTER_COUNT);
 
 
 		g_strData = strData;
@@ -137,8 +133,7 @@ public class GUIExtension_NumCodeManager : GUIExtension_CodeManager
 
 		// 先頭のキーと末尾のチェックサムを除いた部分が数字
 		for (int i = 0; i < strCode.Length - 1 - G_CHECKSUM_LOW; i++) {
-			int value = strCode[i + 1] - 'A' - codeKey - i * G_DIGIT_STEP;
-			sb.Append((char)('0' + mod(value)));
+			sb.Append((char)('0' + digitAt(strCode, codeKey, i)));
 		}
 
 
@@ -172,7 +167,7 @@ public class GUIExtension_NumCodeManager : GUIExtension_CodeManager
 
 			int codeKey = strCode[G_TOP_CODEKEY_INDEX] - 'A';
 			for (int i = 1; i < body.Length && boolChecksum; i++) {
-				boolChecksum = mod(body[i] - 'A' - codeKey - (i - 1) * G_DIGIT_STEP) < 10;
+				boolChecksum = digitAt(body, codeKey, i - 1) < 10;
 			}
 		}
 
@@ -204,6 +199,14 @@ public class GUIExtension_NumCodeManager : GUIExtension_CodeManager
 			if (c < 'A' || c > 'Z') return false;
 		}
 		return true;
+	}
+
+
+	/**
+		 * 数字i桁目(キーの次の文字から数える)を復号した値
+		 */
+	private int digitAt(string strCode, int codeKey, int i) {
+		return mod(strCode[i + 1] - 'A' - codeKey - i * G_DIGIT_STEP);
 	}
 
 
