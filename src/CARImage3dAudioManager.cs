@@ -128,7 +128,7 @@ public class CARImage3dAudioManager : MonoBehaviour
 		WWW www = new WWW(path);
 		yield return www;
 
-		// On a load error g_isDoneFlg stays false, so isDoneFlg never turns true for this object.
+		// On a load error the manager is still marked done, so the 3D manager can move on without sound.
 		if (www.error == null) {
 			m_audioSource.audio.clip = www.GetAudioClip(false,true);
 			m_audioSource.playOnAwake = false;
@@ -136,6 +136,7 @@ public class CARImage3dAudioManager : MonoBehaviour
 			g_isDoneFlg = true;
 		} else {
 			Debug.Log("----------MovieAudioController--_loadResouceAudio-error="+path);
+			g_isDoneFlg = true;
 		}
 	}
 }
