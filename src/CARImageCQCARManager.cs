@@ -109,9 +109,9 @@ public class CARImageCQCARManager {
 	 */ 
 	public void setImageTarget(){
 
-		// File i+1 goes with group i. This relies on the found files lining up with the groups
-		// made from the content count.
-		for(int i = 0; i < g_sensingFileNamePathList.Count; i++){
+		// File i+1 goes with group i. Files past the groups made from the content count are
+		// skipped.
+		for(int i = 0; i < g_sensingFileNamePathList.Count && i < g_imageTargetGameObjectNameDivisionList.Length; i++){
 
 			List<string> imageTargetGameObjectNameList = (List<string>)g_imageTargetGameObjectNameDivisionList[i];
 			List<string> sensingNameList = (List<string>)g_sensingNameDivisionList[i];
