@@ -36,8 +36,8 @@ public class CARImageMovieAudioManager : MonoBehaviour {
 		switch(nb){
 
 			// Waits until the soundtrack has loaded, then starts the audio and the video together.
-			// If the download fails, the load flag never turns true, so the video stays paused and
-			// hidden.
+			// If the download fails, the load flag still turns true, so the video plays without
+			// sound.
 			case 10:
 
 				if(g_isDoneLoadAudioFlg){
@@ -187,6 +187,7 @@ public class CARImageMovieAudioManager : MonoBehaviour {
 			g_isDoneLoadAudioFlg = true;
 		}else{
 			Debug.Log("----------MovieAudioController--_loadResouceAudio-error="+path);
+			g_isDoneLoadAudioFlg = true;
 		}
 	}
 }
