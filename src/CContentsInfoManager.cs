@@ -57,16 +57,22 @@ public class CContentsInfoManager
             g_db_cl_base.startTransaction();
         }
         
-        arlistDbProcessArImageImageContentsGroup = g_DbProcessArImageImageContentsGroupDaoImpl.findIsActive(serviceId);
-
-        //画像認識コンテンツデータを件数を取得する
-        int iCount = g_DbProcessArImageImageContentsDaoImpl.countByContentsGroupId(arlistDbProcessArImageImageContentsGroup[0].contentsGroupId);
-        
-        //＜トランザクション指示＞
-        if (!blnStartedTransaction)
+        int iCount;
+        try
         {
-            g_db_cl_base.endTransaction();
-            g_db_cl_base.CloseDB();
+            arlistDbProcessArImageImageContentsGroup = g_DbProcessArImageImageContentsGroupDaoImpl.findIsActive(serviceId);
+
+            //画像認識コンテンツデータを件数を取得する
+            iCount = g_DbProcessArImageImageContentsDaoImpl.countByContentsGroupId(arlistDbProcessArImageImageContentsGroup[0].contentsGroupId);
+        }
+        finally
+        {
+            //＜トランザクション指示＞
+            if (!blnStartedTransaction)
+            {
+                g_db_cl_base.endTransaction();
+                g_db_cl_base.CloseDB();
+            }
         }
         
         return iCount;
@@ -125,17 +131,23 @@ public class CContentsInfoManager
             g_db_cl_base.startTransaction();
         }
         
-        arlistDbProcessArImageImageContentsGroup = g_DbProcessArImageImageContentsGroupDaoImpl.findIsActive(serviceId);
-
-        //画像認識コンテンツデータを取得する
-        List<DbProcessArImageImageContents> arlistDbProcessArImageImageContents = 
-            g_DbProcessArImageImageContentsDaoImpl.findByContentsGroupId(arlistDbProcessArImageImageContentsGroup[0].contentsGroupId);
-
-        //＜トランザクション指示＞
-        if (!blnStartedTransaction)
+        List<DbProcessArImageImageContents> arlistDbProcessArImageImageContents;
+        try
         {
-            g_db_cl_base.endTransaction();
-            g_db_cl_base.CloseDB();
+            arlistDbProcessArImageImageContentsGroup = g_DbProcessArImageImageContentsGroupDaoImpl.findIsActive(serviceId);
+
+            //画像認識コンテンツデータを取得する
+            arlistDbProcessArImageImageContents = 
+                g_DbProcessArImageImageContentsDaoImpl.findByContentsGroupId(arlistDbProcessArImageImageContentsGroup[0].contentsGroupId);
+        }
+        finally
+        {
+            //＜トランザクション指示＞
+            if (!blnStartedTransaction)
+            {
+                g_db_cl_base.endTransaction();
+                g_db_cl_base.CloseDB();
+            }
         }
 
         return arlistDbProcessArImageImageContents;
@@ -371,17 +383,23 @@ public class CContentsInfoManager
             g_db_cl_base.startTransaction();
         }
         
-        arlistDbProcessArImageImageContentsGroup = g_DbProcessArImageImageContentsGroupDaoImpl.findIsActive(serviceId);
-
-        //画像認識コンテンツデータを取得する
-        List<DbProcessArImageImageContents> arlistDbProcessArImageImageContents = 
-            g_DbProcessArImageImageContentsDaoImpl.findByContentsGroupId(arlistDbProcessArImageImageContentsGroup[0].contentsGroupId);
-
-        //＜トランザクション指示＞
-        if (!blnStartedTransaction)
+        List<DbProcessArImageImageContents> arlistDbProcessArImageImageContents;
+        try
         {
-            g_db_cl_base.endTransaction();
-            g_db_cl_base.CloseDB();
+            arlistDbProcessArImageImageContentsGroup = g_DbProcessArImageImageContentsGroupDaoImpl.findIsActive(serviceId);
+
+            //画像認識コンテンツデータを取得する
+            arlistDbProcessArImageImageContents = 
+                g_DbProcessArImageImageContentsDaoImpl.findByContentsGroupId(arlistDbProcessArImageImageContentsGroup[0].contentsGroupId);
+        }
+        finally
+        {
+            //＜トランザクション指示＞
+            if (!blnStartedTransaction)
+            {
+                g_db_cl_base.endTransaction();
+                g_db_cl_base.CloseDB();
+            }
         }
 
         foreach (DbProcessArImageImageContents dbProcessArImageImageContents in arlistDbProcessArImageImageContents)
