@@ -48,6 +48,38 @@ public class ARImageTests
 	}
 
 	[Fact]
+	public void A3DModelOrMovieWhoseSoundIsMissingStillPlays()
+	{
+		App.Launch();
+		App.Sql("UPDATE image_contents_scene_media SET sound_div = 1 WHERE contents_id IN (6, 7)");
+		App.Do("tap OnTouch_Top_Bromide");
+		App.Do("tap OnTouch_Start_ArCamera");
+		App.Do("found 6");
+		Assert.True(App.FramesUntil(() => Media<CARImage3dManager>(6).isPlay3d()));
+		App.Do("found 7");
+		Assert.True(App.FramesUntil(() => Media<CARImageMovieManager>(7).isPlaying() && !Media<MobileMovieTexture>(7).pause));
+	}
+
+	[Fact]
+	public void AGroupWithNoContentsStillStartsTheCamera()
+	{
+		App.Launch();
+		App.Sql("DELETE FROM image_contents WHERE contents_group_id = 2");
+		App.Do("tap OnTouch_Top_Bromide");
+		App.Do("tap OnTouch_Start_ArCamera");
+		Assert.Contains("[camera] started, 0 targets", App.Printed());
+	}
+
+	[Fact]
+	public void AServiceWithNoActiveGroupLeavesTheDatabaseFree()
+	{
+		App.Launch();
+		App.Sql("UPDATE url_scheme SET active_service_id = 3");
+		Assert.Throws<System.ArgumentOutOfRangeException>(() => new CContentsInfoManager().getContentsCount());
+		App.Sql("UPDATE image_contents SET watch_checking_div = 1 WHERE contents_id = 1");
+	}
+
+	[Fact]
 	public void AllSevenFoundShowSpecialContentsBackOnTop()
 	{
 		App.OpenCamera("OnTouch_Top_SearchMember");
