@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 3: the ARImage screen, its image targets and the media each content plays.</summary>
+/// <summary>The ARImage screen, its image targets and the media each content plays.</summary>
 public class ARImageTests
 {
 	public ARImageTests() { App.NewDevice(); }

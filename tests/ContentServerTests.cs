@@ -7,7 +7,7 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 5: the app's requests against the content server stand-in, through the scene hub's load pipeline.</summary>
+/// <summary>The app's requests against the content server stand-in, through the scene hub's load pipeline.</summary>
 public class ContentServerTests : IDisposable
 {
 	readonly ContentServer server;

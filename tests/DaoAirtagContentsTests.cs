@@ -1,6 +1,6 @@
 using Xunit;
 
-/// <summary>Issue 4: the DAOs of the seven airtag_contents tables.</summary>
+/// <summary>The DAOs of the seven airtag_contents tables.</summary>
 public class DaoAirtagContentsTests
 {
 	public DaoAirtagContentsTests() { App.NewDevice(); }

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Xunit;
 
-/// <summary>Issue 4: the DAOs of image_contents and its group, scene media, animation, actions, limit area and release.</summary>
+/// <summary>The DAOs of image_contents and its group, scene media, animation, actions, limit area and release.</summary>
 public class DaoImageContentsTests
 {
 	public DaoImageContentsTests() { App.NewDevice(); }

@@ -1,7 +1,7 @@
 using System;
 using Xunit;
 
-/// <summary>Issue 4: the DAOs of user_identify_key, action_identify_key and log_puturl.</summary>
+/// <summary>The DAOs of user_identify_key, action_identify_key and log_puturl.</summary>
 public class DaoKeysAndLogsTests
 {
 	public DaoKeysAndLogsTests() { App.NewDevice(); }

@@ -1,7 +1,7 @@
 using System;
 using Xunit;
 
-/// <summary>Issue 4: the DAOs of service, service_group, service_target_player, service_user_review and service_get_url.</summary>
+/// <summary>The DAOs of service, service_group, service_target_player, service_user_review and service_get_url.</summary>
 public class DaoServiceTests
 {
 	public DaoServiceTests() { App.NewDevice(); }

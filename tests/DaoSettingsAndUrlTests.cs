@@ -1,7 +1,7 @@
 using System;
 using Xunit;
 
-/// <summary>Issue 4: the DAOs of application, its *_geturl tables, url_scheme, agreement_privacy_policy, news and analize.</summary>
+/// <summary>The DAOs of application, its *_geturl tables, url_scheme, agreement_privacy_policy, news and analize.</summary>
 public class DaoSettingsAndUrlTests
 {
 	public DaoSettingsAndUrlTests() { App.NewDevice(); }

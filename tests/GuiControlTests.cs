@@ -8,7 +8,7 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 7: the GUI controls on a scene's GUIManager and the parts of their prefabs, run by the frame loop.</summary>
+/// <summary>The GUI controls on a scene's GUIManager and the parts of their prefabs, run by the frame loop.</summary>
 public class GuiControlTests
 {
 	readonly GameObject hub, panel;

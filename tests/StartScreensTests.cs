@@ -5,7 +5,7 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 2: launch, the local database, and the Top, Start and Reference screens through the host.</summary>
+/// <summary>Launch, the local database, and the Top, Start and Reference screens through the host.</summary>
 public class StartScreensTests
 {
 	public StartScreensTests() { App.NewDevice(); }

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 6: the URL-scheme link a parent app opens this app with.</summary>
+/// <summary>The URL-scheme link a parent app opens this app with.</summary>
 public class URLSchemeTests
 {
 	public URLSchemeTests() { App.NewDevice(); }
