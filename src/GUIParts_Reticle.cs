@@ -24,15 +24,15 @@ public class GUIParts_Reticle : MonoBehaviour {
 	//child
 	//outside
 	private TweenAlpha					alphaOutside;
-	private float						Anime2InsideFrom		= 0f;				//開始時の値
-	private float						Anime2InsideDuration	= 1f;				//何秒間で遷移するか
-	private float						Anime2InsideTo			= 1f;				//終了時の値
+	private float						Anime2OutsideFrom		= 0f;				//開始時の値
+	private float						Anime2OutsideDuration	= 1f;				//何秒間で遷移するか
+	private float						Anime2OutsideTo			= 1f;				//終了時の値
 
 	//inside
 	private TweenAlpha					alphaInside;
-	private float						Anime2OutsideFrom		= 0f;				//開始時の値
-	private float						Anime2OutsideDuration	= 0.75f;			//何秒間で遷移するか
-	private float						Anime2OutsideTo			= 1f;				//終了時の値
+	private float						Anime2InsideFrom		= 0f;				//開始時の値
+	private float						Anime2InsideDuration	= 0.75f;			//何秒間で遷移するか
+	private float						Anime2InsideTo			= 1f;				//終了時の値
 
 	/// <summary>
 	/// Curve keys for the inside flash. Time runs 0 to 1 and every key's value is 0.
@@ -92,9 +92,9 @@ public class GUIParts_Reticle : MonoBehaviour {
 
 		//Outside
 		alphaOutside = reticleOutside.AddComponent<TweenAlpha>();
-		alphaOutside.duration = Anime2InsideDuration;
-		alphaOutside.from = Anime2InsideFrom;
-		alphaOutside.to = Anime2InsideTo;
+		alphaOutside.duration = Anime2OutsideDuration;
+		alphaOutside.from = Anime2OutsideFrom;
+		alphaOutside.to = Anime2OutsideTo;
 		alphaOutside.Play(true);
 
 		AnimationCurve _curve = new AnimationCurve();
@@ -109,9 +109,9 @@ public class GUIParts_Reticle : MonoBehaviour {
 		alphaInside.eventReceiver = this.gameObject;
 		alphaInside.callWhenFinished = "Anime3";
 		alphaInside.animationCurve = _curve;
-		alphaInside.duration = Anime2OutsideDuration;
-		alphaInside.from = Anime2OutsideFrom;
-		alphaInside.to = Anime2OutsideTo;
+		alphaInside.duration = Anime2InsideDuration;
+		alphaInside.from = Anime2InsideFrom;
+		alphaInside.to = Anime2InsideTo;
 		alphaInside.Play(true);
 	}
 
