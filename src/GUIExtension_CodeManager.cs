@@ -236,17 +236,17 @@ public class GUIExtension_CodeManager
 		ushort[] temp = new ushort[strBytedata.Length + 4];
 
 
-		temp[0] = (ushort)(codeKey + addKey);
+		temp[G_TOP_CODEKEY_INDEX] = (ushort)(codeKey + addKey);
 		uint checkSum = temp[G_TOP_CODEKEY_INDEX];
 
 
-		temp[1] = (ushort)numRightRotate((uint)G_ROTATE_BIT, addKey, (uint)G_ROTATION_ADD_KEY);
-		checkSum += (uint)temp[G_TOP_ADDKEY_INDEX];
+		temp[G_TOP_ADDKEY_INDEX] = (ushort)numRightRotate((uint)G_ROTATE_BIT, addKey, (uint)G_ROTATION_ADD_KEY);
+		checkSum += temp[G_TOP_ADDKEY_INDEX];
 
 		uint data = 0;
 		uint targetData;
 		for (int i = 0; i < strBytedata.Length; i++) {
-			targetData = (uint)(strBytedata[i] + addKey);
+			targetData = strBytedata[i] + addKey;
 
 
 			// targetData 約10000くらいの値。バイトコードの36倍くらいの値。暗号化できていないので、シフトにおいて処理をまぜくる
@@ -314,7 +314,7 @@ public class GUIExtension_CodeManager
 
 		// 加算キーは暗号化時の被ずらし量
 		addKey = numLeftRotate((uint)G_ROTATE_BIT, addKey, (uint)G_ROTATION_ADD_KEY);
-		codeKey = (uint)ushEncordedData[G_TOP_CODEKEY_INDEX] - addKey;
+		codeKey = ushEncordedData[G_TOP_CODEKEY_INDEX] - addKey;
 
 
 		UInt32 destTempData;
@@ -425,15 +425,12 @@ public class GUIExtension_CodeManager
 		 * 左回転
 		 */
 	protected UInt32 numLeftRotate( UInt32 bitNum, UInt32 num, UInt32 shiftCount ) {
-		UInt32 result;
-		UInt32 maxValue = (UInt32)Mathf.Pow(2f, (float)bitNum) - 1;
+		UInt32 maxValue = (UInt32)Mathf.Pow(2f, bitNum) - 1;
 		UInt32 leftRotate = num << (int)shiftCount;
 		UInt32 rightShift = num >> (int)(bitNum - shiftCount);
 
 
-		result = (leftRotate | rightShift) & maxValue;
-
-		return result;
+		return (leftRotate | rightShift) & maxValue;
 	}
 
 
@@ -441,15 +438,11 @@ public class GUIExtension_CodeManager
 		 * 右回転
 		 */
 	protected UInt32 numRightRotate( UInt32 bitNum, UInt32 num, UInt32 shiftCount ) {
-		UInt32 result;
-		UInt32 maxValue = (UInt32)Mathf.Pow(2f, (float)bitNum) - 1;
+		UInt32 maxValue = (UInt32)Mathf.Pow(2f, bitNum) - 1;
 		UInt32 leftRotate = num << (int)(bitNum - shiftCount);
 		UInt32 rightShift = num >> (int)shiftCount;
 
 
-		result = (leftRotate | rightShift) & maxValue;
-
-
-		return result;
+		return (leftRotate | rightShift) & maxValue;
 	}
 }
