@@ -196,11 +196,8 @@ public class GUIExtension_File
 		 * [Windows] 全文読み込み
 		 */
 	public string readAllText( string path ) {
-		string retData = File.ReadAllText( path );
-
-
 		// 文字列テキスト返却
-		return retData;
+		return File.ReadAllText( path );
 	}
 
 

@@ -261,9 +261,6 @@ public class GUIExtension_Json
         string res = g_GUIExtension_CodeManager.getStrDecode;
 
 
-        Type obj = LitJson.JsonMapper.ToObject<Type>(res);
-
-
-        return obj;
+        return LitJson.JsonMapper.ToObject<Type>(res);
     }
 }

@@ -62,7 +62,7 @@ public class GUIParts_Telop : MonoBehaviour {
 	public void MoveLeft(){
 		// Removes the finished fade so the next FadeIn or FadeOut adds a new one.
 		Destroy(this.GetComponent<TweenAlpha>());
-		iTween.MoveTo(this.gameObject, iTween.Hash("delay", 2f ,"time", ((float)label.text.Length/(float)tweenSpeed), "x", endPosition.x, "easetype", iTween.EaseType.linear, "islocal", true, "oncompletetarget", this.gameObject, "oncomplete", "FadeOut"));
+		iTween.MoveTo(this.gameObject, iTween.Hash("delay", 2f ,"time", (label.text.Length/tweenSpeed), "x", endPosition.x, "easetype", iTween.EaseType.linear, "islocal", true, "oncompletetarget", this.gameObject, "oncomplete", "FadeOut"));
 	}
 
 	public void FadeOut(){
