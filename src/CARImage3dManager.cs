@@ -315,10 +315,10 @@ public class CARImage3dManager : MonoBehaviour
 	/*
 	 *  レイヤー変更　子にも波及
 	 */
-	private void changeLayer(GameObject gameObject,int layerNb){
+	private void changeLayer(GameObject target,int layerNb){
 		// Recursive, so every descendant gets the layer, not only the direct children.
-		gameObject.layer = layerNb;
-		foreach (Transform n in gameObject.transform) { 
+		target.layer = layerNb;
+		foreach (Transform n in target.transform) { 
 			n.gameObject.layer=layerNb; 
 			changeLayer(n.gameObject,layerNb);
 		}

@@ -137,9 +137,9 @@ public class CARImageCQCARManager {
 	void setPathSensing()
 	{
 		string contentsGroupId = g_CContentsInfoManager.getContentsGroupId ().ToString ();
-		string g_pathSensing = g_GUIExtension_Path.getRootDataPath () + G_SENSING_DIR_PATH.Replace (G_SENSING_DIR_PATH_KEY,contentsGroupId.ToString());
+		string pathSensing = g_GUIExtension_Path.getRootDataPath () + G_SENSING_DIR_PATH.Replace (G_SENSING_DIR_PATH_KEY,contentsGroupId.ToString());
 		//保存しているデータを取得して
-		checkFileSensing(g_pathSensing);
+		checkFileSensing(pathSensing);
 	}
 
 	/*
@@ -239,9 +239,9 @@ public class CARImageCQCARManager {
         for (var i = 0; i < divisionNum; i++)
         {
 			List<string> nameList = new List<string>();
-			List<string> pathList = new List<string>();
+			List<string> sensingNameList = new List<string>();
 			g_imageTargetGameObjectNameDivisionList[i] = nameList;
-			g_sensingNameDivisionList[i] = pathList;
+			g_sensingNameDivisionList[i] = sensingNameList;
 
         }
     }

@@ -426,19 +426,19 @@ public class CURLSchemeManager
                 break;
             }
             
-            int v1;
-            int v2;
+            int start;
+            int length;
 
             //サービスＩＤ、クライアントＩＤ、サービス区分に分解
-            v1 = 0;
-            v2 = G_SUBSTRING_TBL[_tbl_inner];
-            out_strServiceId = g_numCodeManager.getStrDecode.Substring(v1, v2);
-            v1 = G_SUBSTRING_TBL[_tbl_inner];
-            v2 = G_SUBSTRING_TBL[_tbl_inner];
-            out_strClientId = g_numCodeManager.getStrDecode.Substring(v1, v2);
-            v1 = G_SUBSTRING_TBL[_tbl_inner] + G_SUBSTRING_TBL[_tbl_inner];
-            v2 = G_DIV_SUBSTRING_TBL[_tbl_inner];
-            out_strServiceDiv = g_numCodeManager.getStrDecode.Substring(v1, v2);
+            start = 0;
+            length = G_SUBSTRING_TBL[_tbl_inner];
+            out_strServiceId = g_numCodeManager.getStrDecode.Substring(start, length);
+            start = G_SUBSTRING_TBL[_tbl_inner];
+            length = G_SUBSTRING_TBL[_tbl_inner];
+            out_strClientId = g_numCodeManager.getStrDecode.Substring(start, length);
+            start = G_SUBSTRING_TBL[_tbl_inner] + G_SUBSTRING_TBL[_tbl_inner];
+            length = G_DIV_SUBSTRING_TBL[_tbl_inner];
+            out_strServiceDiv = g_numCodeManager.getStrDecode.Substring(start, length);
 
             blnAnalysis = true;
         }
