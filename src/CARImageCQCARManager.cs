@@ -137,7 +137,7 @@ public class CARImageCQCARManager {
 	void setPathSensing()
 	{
 		string contentsGroupId = g_CContentsInfoManager.getContentsGroupId ().ToString ();
-		string pathSensing = g_GUIExtension_Path.getRootDataPath () + G_SENSING_DIR_PATH.Replace (G_SENSING_DIR_PATH_KEY,contentsGroupId.ToString());
+		string pathSensing = g_GUIExtension_Path.getRootDataPath () + G_SENSING_DIR_PATH.Replace (G_SENSING_DIR_PATH_KEY,contentsGroupId);
 		//保存しているデータを取得して
 		checkFileSensing(pathSensing);
 	}

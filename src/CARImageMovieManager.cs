@@ -367,7 +367,7 @@ public class CARImageMovieManager : MonoBehaviour {
         int tmp_colorG = g_DbProcessArImageImageContentsSceneMedia.getAlphaColorG();
         int tmp_colorB = g_DbProcessArImageImageContentsSceneMedia.getAlphaColorB();
 
-        Color chromakeyColor = new Color((float)tmp_colorR / 255.0f, (float)tmp_colorG / 255.0f, (float)tmp_colorB / 255.0f, 1.0f);
+        Color chromakeyColor = new Color(tmp_colorR / 255.0f, tmp_colorG / 255.0f, tmp_colorB / 255.0f, 1.0f);
         // The loop flag is passed as 0, so a movie never loops here, whatever the stored setting.
         int timelineLoopDiv = 0;
 

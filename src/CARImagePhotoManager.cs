@@ -357,7 +357,7 @@ public class CARImagePhotoManager : MonoBehaviour {
 		int tmp_colorG = g_DbProcessArImageImageContentsSceneMedia.getAlphaColorG();
 		int tmp_colorB = g_DbProcessArImageImageContentsSceneMedia.getAlphaColorB();
 
-		Color chromakeyColor = new Color((float)tmp_colorR / 255.0f, (float)tmp_colorG / 255.0f, (float)tmp_colorB / 255.0f, 1.0f);
+		Color chromakeyColor = new Color(tmp_colorR / 255.0f, tmp_colorG / 255.0f, tmp_colorB / 255.0f, 1.0f);
 		int timelineLoopDiv = g_DbProcessArImageImageContentsSceneMedia.getTimelineLoopDiv();
         // Loop is set after loading starts. It only takes effect if the download is still running
         // when Loop is assigned, because the clip's loop flag is copied at completion.
