@@ -407,7 +407,7 @@ public class CARImage3dManager : MonoBehaviour
 		string _audioUrl=null;
 		int soundDiv = g_DbProcessArImageImageContentsSceneMedia.getSoundDiv();
 		// Only soundDiv 1 loads audio. Otherwise the null path marks the audio as done at once.
-		if(soundDiv==1){
+		if(soundDiv==(int)SOUND_DIV.MEDIA_MATCH){
 			_audioUrl = g_GUIExtension_Path.getWWWStreamingAssetsPath() + g_CContentsDownloadSceneMedia3DManager.getAudioFilePath();
 		}
 		gameObject.GetComponent<CARImage3dAudioManager>().loadResouceAudio(_audioUrl);

@@ -356,7 +356,7 @@ public class CARImageMovieManager : MonoBehaviour {
         string moviePath = g_CContentsDownloadSceneMediaMovieManager.getMovieFilePath();
         string audioPath = null;
         int soundDiv = g_DbProcessArImageImageContentsSceneMedia.getSoundDiv();
-        if (soundDiv == 1)
+        if (soundDiv == (int)SOUND_DIV.MEDIA_MATCH)
         {
 			audioPath = g_GUIExtension_Path.getWWWStreamingAssetsPath() + g_CContentsDownloadSceneMediaMovieManager.getAudioFilePath();
         }

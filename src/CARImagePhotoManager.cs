@@ -345,7 +345,7 @@ public class CARImagePhotoManager : MonoBehaviour {
 
         string audioAssetPath = null;
         int soundDiv = g_DbProcessArImageImageContentsSceneMedia.getSoundDiv();
-        if(soundDiv == 1){
+        if(soundDiv == (int)SOUND_DIV.MEDIA_MATCH){
 			audioAssetPath = g_GUIExtension_Path.getWWWStreamingAssetsPath() + g_CContentsDownloadSceneMediaPhotoManager.getAudioFilePath();
         }
 		// This is called even with a null path, which marks the audio as done without any sound.

@@ -131,7 +131,7 @@ public class CContentsDownLoadManager
 				// 1 is left to download, and any other value keeps its sound flag unset.
 				int soundDiv = dbProcessArImageImageContentsSceneMedia.getSoundDiv ();
 				switch (soundDiv) {
-				case 1:
+				case (int)SOUND_DIV.MEDIA_MATCH:
 					break;
 				case 2:
 					dbProcessArImageImageContentsSceneMedia.setG_downloadCompleteSceneMediaSoundFlag (true);
@@ -392,9 +392,7 @@ public class CContentsDownLoadManager
 			}
 			foreach (DbProcessArImageImageContentsSceneMedia sceneMedia in list) {
 				result += sceneMedia.getMediaSize ();
-				// This uses the literal 1, while the other methods compare with
-				// SOUND_DIV.MEDIA_MATCH. The totals agree only as long as that value is 1.
-				if (sceneMedia.getSoundDiv () == 1) {
+				if (sceneMedia.getSoundDiv () == (int)SOUND_DIV.MEDIA_MATCH) {
 					result += sceneMedia.getSoundSize ();
 				}
 			}
