@@ -355,9 +355,7 @@ public class CARImageImageTargetManager : MonoBehaviour {
 	 private void setContentsId() {
 		string gameObjectName = this.name;
 		string targetNumberString = string.Empty;
-		char ch;
-		foreach (char s in gameObjectName) {
-			ch = s;
+		foreach (char ch in gameObjectName) {
 			if (0 <= ch.CompareTo ('0') && ch.CompareTo ('9') <= 0) {
 				targetNumberString += ch;
 			}		

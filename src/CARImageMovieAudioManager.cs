@@ -32,8 +32,7 @@ public class CARImageMovieAudioManager : MonoBehaviour {
 	private bool g_isDoneFlg = false;
 	private GUIExtension_Path g_GUIExtension_Path;
 	void Update () {
-		int nb = g_taskNb;
-		switch(nb){
+		switch(g_taskNb){
 
 			// Waits until the soundtrack has loaded, then starts the audio and the video together.
 			// If the download fails, the load flag still turns true, so the video plays without

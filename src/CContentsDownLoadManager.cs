@@ -373,9 +373,7 @@ public class CContentsDownLoadManager
 	/// </summary>
 	public int getContentsCount ()
 	{
-		int result = 0;
-		result = g_CContentsInfoManager.getContentsCount ();
-		return result;
+		return g_CContentsInfoManager.getContentsCount ();
 	}
 	/// <summary>
 	/// コンテンツのサイズの合計を取得する
