@@ -370,37 +370,7 @@ public class CContentsInfoManager
     {
         string str = string.Empty;
         
-        int serviceId = int.Parse(g_CURLSchemeManager.getActivServiceId());
-        
-        //画像認識コンテンツグループデータを取得する
-        List<DbProcessArImageImageContentsGroup> arlistDbProcessArImageImageContentsGroup;
-        
-        //＜トランザクション指示＞
-        bool blnStartedTransaction = g_db_cl_base.getopenFlg();
-        if (!blnStartedTransaction)
-        {
-            g_db_cl_base.OpenDB();
-            g_db_cl_base.startTransaction();
-        }
-        
-        List<DbProcessArImageImageContents> arlistDbProcessArImageImageContents;
-        try
-        {
-            arlistDbProcessArImageImageContentsGroup = g_DbProcessArImageImageContentsGroupDaoImpl.findIsActive(serviceId);
-
-            //画像認識コンテンツデータを取得する
-            arlistDbProcessArImageImageContents = 
-                g_DbProcessArImageImageContentsDaoImpl.findByContentsGroupId(arlistDbProcessArImageImageContentsGroup[0].contentsGroupId);
-        }
-        finally
-        {
-            //＜トランザクション指示＞
-            if (!blnStartedTransaction)
-            {
-                g_db_cl_base.endTransaction();
-                g_db_cl_base.CloseDB();
-            }
-        }
+        List<DbProcessArImageImageContents> arlistDbProcessArImageImageContents = getImageContentsList();
 
         foreach (DbProcessArImageImageContents dbProcessArImageImageContents in arlistDbProcessArImageImageContents)
         {
