@@ -208,6 +208,7 @@ public class CARImage3dManager : MonoBehaviour
 	 */
 	public void stop3d()
 	{
+		g_playReservationFlg = false;
 		if(g_3dGameObject != null && g_playOkFlg){
 			if (g_3dGameObject.animation != null) {
 				g_3dGameObject.animation.Stop();

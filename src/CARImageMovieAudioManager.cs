@@ -41,10 +41,8 @@ public class CARImageMovieAudioManager : MonoBehaviour {
 
 				if(g_isDoneLoadAudioFlg){
 					if(m_audioSource != null){
-						// The argument is a delay counted in samples at 44100 Hz, so 22050 holds
-						// the soundtrack back by about half a second. The video is unpaused in the
-						// same frame.
-						m_audioSource.Play(G_SAMPLING_RATE);
+						// The video is unpaused in the same frame.
+						m_audioSource.Play();
 					}
 					if (m_movieTexture != null) {
 						m_movieTexture.pause = false;
@@ -119,14 +117,13 @@ public class CARImageMovieAudioManager : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// On loop, both tracks restart from the beginning, with the same audio delay, so they stay
-	/// aligned.
+	/// On loop, both tracks restart from the beginning together, so they stay aligned.
 	/// </summary>
 	private void OnFinished(MobileMovieTexture sender) {
 		if (m_loop) {
 			if(m_audioSource != null){
 				m_audioSource.Stop ();
-				m_audioSource.Play (G_SAMPLING_RATE);
+				m_audioSource.Play ();
 			}
 			if (m_movieTexture != null) {
 				m_movieTexture.Play ();

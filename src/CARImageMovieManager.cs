@@ -250,6 +250,7 @@ public class CARImageMovieManager : MonoBehaviour {
 	
 	public void stopMovie() 
 	{
+		g_playReservationFlg = false;
 		if (g_CARImageMovieAudioManager != null) 
 		{
 			g_CARImageMovieAudioManager.Stop();
@@ -259,6 +260,7 @@ public class CARImageMovieManager : MonoBehaviour {
 	
 	public void pauseMovie() 
 	{
+		g_playReservationFlg = false;
 		if (g_CARImageMovieAudioManager != null) 
 		{
 			g_CARImageMovieAudioManager.Pause();

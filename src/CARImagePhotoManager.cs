@@ -130,6 +130,7 @@ public class CARImagePhotoManager : MonoBehaviour {
 	
 	public void stopPhoto()
 	{
+		g_playReservationFlg = false;
 		if (g_GBPhotoTexture!=null)
 		{
 			g_GBPhotoTexture.SetActive(false);
@@ -139,6 +140,7 @@ public class CARImagePhotoManager : MonoBehaviour {
 	
 	public void pausePhoto()
 	{
+		g_playReservationFlg = false;
 		if (g_GBPhotoTexture!=null)
 		{
 			g_GBPhotoTexture.SetActive(false);
@@ -232,11 +234,6 @@ public class CARImagePhotoManager : MonoBehaviour {
 			
 			g_photoTexTure2D = wwwImage.texture;
 
-			// These parameterless setters apply only values stored earlier. At this point
-			// g_GBPhotoTexture may not exist yet, because it is created later in setPhotoData.
-			setPosition();
-			setScale();
-			setRotation();
 			g_isLoadPhotoFlg = true;
 		} else {
 			Debug.Log("+++++++++++++++++++CARCameraPhotoObject-_loadResoucePhoto-read error---"+photoFileName);
@@ -286,6 +283,11 @@ public class CARImagePhotoManager : MonoBehaviour {
 		
 		// The object starts hidden, and playPhoto shows it.
 		g_GBPhotoTexture.SetActive(false);
+
+		// Values stored by the public setters before the object existed are applied now.
+		setPosition();
+		setScale();
+		setRotation();
 	}
 
 	

@@ -193,10 +193,10 @@ public class CContentsDownLoadManager
 			if (item.getContentsId () == contentsId) {
 				if (!item.getG_downloadCompleteIconFlag ()) {
 					// Moves the content to index 1, not index 0. The item at index 0 keeps its
-					// place, because it is the one being downloaded right now. With fewer than one
-					// other item, Insert(1) throws.
+					// place, because it is the one being downloaded right now. A content alone in
+					// the list goes back to index 0.
 					g_DbProcessArImageImageContentsList.Remove (item);
-					g_DbProcessArImageImageContentsList.Insert (1, item);
+					g_DbProcessArImageImageContentsList.Insert (System.Math.Min (1, g_DbProcessArImageImageContentsList.Count), item);
 				}	
 				// The loop must stop after Remove/Insert. Going on with foreach over the changed
 				// list would throw.

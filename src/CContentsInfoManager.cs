@@ -63,7 +63,8 @@ public class CContentsInfoManager
             arlistDbProcessArImageImageContentsGroup = g_DbProcessArImageImageContentsGroupDaoImpl.findIsActive(serviceId);
 
             //画像認識コンテンツデータを件数を取得する
-            iCount = g_DbProcessArImageImageContentsDaoImpl.countByContentsGroupId(arlistDbProcessArImageImageContentsGroup[0].contentsGroupId);
+            iCount = (0 != arlistDbProcessArImageImageContentsGroup.Count) ?
+                g_DbProcessArImageImageContentsDaoImpl.countByContentsGroupId(arlistDbProcessArImageImageContentsGroup[0].contentsGroupId) : 0;
         }
         finally
         {
@@ -107,7 +108,7 @@ public class CContentsInfoManager
             g_db_cl_base.CloseDB();
         }
         
-        int iContentsGroupId = arlistDbProcessArImageImageContentsGroup[0].contentsGroupId;
+        int iContentsGroupId = (0 != arlistDbProcessArImageImageContentsGroup.Count) ? arlistDbProcessArImageImageContentsGroup[0].contentsGroupId : 0;
         return iContentsGroupId;
     }
 
@@ -137,8 +138,8 @@ public class CContentsInfoManager
             arlistDbProcessArImageImageContentsGroup = g_DbProcessArImageImageContentsGroupDaoImpl.findIsActive(serviceId);
 
             //画像認識コンテンツデータを取得する
-            arlistDbProcessArImageImageContents = 
-                g_DbProcessArImageImageContentsDaoImpl.findByContentsGroupId(arlistDbProcessArImageImageContentsGroup[0].contentsGroupId);
+            arlistDbProcessArImageImageContents = (0 != arlistDbProcessArImageImageContentsGroup.Count) ?
+                g_DbProcessArImageImageContentsDaoImpl.findByContentsGroupId(arlistDbProcessArImageImageContentsGroup[0].contentsGroupId) : new List<DbProcessArImageImageContents>();
         }
         finally
         {
@@ -319,7 +320,7 @@ public class CContentsInfoManager
             g_db_cl_base.CloseDB();
         }
         
-        str = arlistDbProcessArImageImageContentsGroup[0].getDisplayTitle();
+        if (0 != arlistDbProcessArImageImageContentsGroup.Count) { str = arlistDbProcessArImageImageContentsGroup[0].getDisplayTitle(); }
         
         return str;
     }
@@ -355,7 +356,7 @@ public class CContentsInfoManager
             g_db_cl_base.CloseDB();
         }
         
-        str = arlistDbProcessArImageImageContentsGroup[0].getDisplayTelop();
+        if (0 != arlistDbProcessArImageImageContentsGroup.Count) { str = arlistDbProcessArImageImageContentsGroup[0].getDisplayTelop(); }
 
         return str;
     }

@@ -56,8 +56,8 @@ public class DaoParameters {
 					sql = sql.Replace("${" + d.Key + "}", d.Value.ToString());
 				} else if (d.Value.GetType() == typeof(long)) {
 					sql = sql.Replace("${" + d.Key + "}", d.Value.ToString());
-				} else if (d.Value.GetType() == typeof(double)) {
-					sql = sql.Replace("${" + d.Key + "}", d.Value.ToString());
+				} else if (d.Value.GetType() == typeof(double) || d.Value.GetType() == typeof(float)) {
+					sql = sql.Replace("${" + d.Key + "}", Convert.ToString(d.Value, System.Globalization.CultureInfo.InvariantCulture));
 				} else if (d.Value.GetType() == typeof(DateTime)) {
 					// A DateTime goes in as its Ticks, so one day past MinValue becomes
 					// 864000000000.

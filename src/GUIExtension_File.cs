@@ -353,15 +353,18 @@ public class GUIExtension_File
 		string saveDir = Path.GetDirectoryName( saveFilePath );
 
 
-		// 保存先のディレクトリ無ければ作る
-		makeDir( saveDir );
-
-
 		try {
+			// 保存先のディレクトリ無ければ作る
+			makeDir( saveDir );
+
+
 			// 保存処理
 			File.WriteAllBytes( saveFilePath, saveByteData );
 		} catch ( IOException ) {
 			// 書き込みエラー
+			g_errorFlg = true;
+		} catch ( UnauthorizedAccessException ) {
+			// 書き込み権限なし
 			g_errorFlg = true;
 		}
 

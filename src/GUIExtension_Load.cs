@@ -157,7 +157,7 @@ public class GUIExtension_Load : MonoBehaviour
         loadCount++;
         
         //エラーだった場合
-        if(www.error != null && EventError != null)
+        if(www.error != null)
         {
             if(EventUpdate != null) EventUpdate(0);
             OnLoadError();

@@ -71,12 +71,45 @@ public class ARImageTests
 	}
 
 	[Fact]
-	public void AServiceWithNoActiveGroupLeavesTheDatabaseFree()
+	public void AServiceWithNoActiveGroupStartsTheCameraWithNoTargetsAndLeavesTheDatabaseFree()
 	{
 		App.Launch();
-		App.Sql("UPDATE url_scheme SET active_service_id = 3");
-		Assert.Throws<System.ArgumentOutOfRangeException>(() => new CContentsInfoManager().getContentsCount());
+		App.Do("tap OnTouch_Top_SearchMember");
+		App.Sql("UPDATE image_contents_group SET active_div = 0 WHERE contents_group_id = 1");
+		App.Do("tap OnTouch_Start_ArCamera");
+		Assert.Contains("[camera] started, 0 targets", App.Printed());
+		var info = new CContentsInfoManager();
+		Assert.Equal(new object[] { 0, "", "" }, new object[] { info.getContentsGroupId(), info.getImageContentsGroupTitle(), info.getImageContentsGroupTelop() });
 		App.Sql("UPDATE image_contents SET watch_checking_div = 1 WHERE contents_id = 1");
+	}
+
+	static T Manager<T>(string prefab, int contents) where T : Component
+	{
+		var manager = ((GameObject)Object.Instantiate(Resources.Load(prefab), Vector3.zero, Quaternion.identity)).GetComponent<T>();
+		manager.SendMessage("setDbProcessArImageImageContentsSceneMedia", new CContentsInfoManager().getImageContentsSceneMediaList(contents)[0]);
+		return manager;
+	}
+
+	[Fact]
+	public void MediaStoppedBeforeItIsReadyNeverStartsAndAPhotoPlacedBeforeItLoadsStillShows()
+	{
+		App.Launch();
+		var early = Manager<CARImagePhotoManager>("ARImagePhotoManager_GameObgect", 1);
+		early.setPosition(1, 2, 3);
+		early.playPhoto();
+		var photo = Manager<CARImagePhotoManager>("ARImagePhotoManager_GameObgect", 1);
+		photo.playPhoto();
+		photo.stopPhoto();
+		var model = Manager<CARImage3dManager>("ARImage3DManager_GameObgect", 2);
+		model.play3d();
+		model.pause3d();
+		var movie = Manager<CARImageMovieManager>("ARImageMovieManager_GameObgect", 4);
+		movie.playMovie();
+		movie.pauseMovie();
+		Assert.True(App.FramesUntil(() => early.isPlayPhoto()));
+		Engine.Frames(30);
+		Assert.Equal(new[] { false, false }, new[] { photo.isPlayPhoto(), model.isPlay3d() });
+		Assert.DoesNotContain("[movie] play", App.Printed());
 	}
 
 	[Fact]

@@ -180,6 +180,45 @@ public class ContentServerTests : IDisposable
 	}
 
 	[Fact]
+	public void AContentAloneInTheListStaysToDownloadWhenItIsMovedUp()
+	{
+		App.Sql("DELETE FROM image_contents WHERE contents_id <> 8");
+		UnityEngine.Object.Instantiate(Resources.Load("ARImageTargetRoot"));
+		var manager = new CContentsDownLoadManager();
+		manager.setList();
+		manager.swapSecond(8);
+		Assert.NotNull(manager.getNextDownloadNetAccess());
+		Assert.Equal("image_contents/8/scene_media/1/media.png", manager.getSaveScenePath());
+	}
+
+	[Fact]
+	public void ASaveThatCannotBeWrittenEndsWithItsErrorFlag()
+	{
+		System.IO.File.WriteAllText(Path.Combine(App.DataPath, "blocker"), "");
+		Directory.CreateDirectory(Path.Combine(App.DataPath, "folder.png"));
+		foreach (string path in new[] { "blocker/icon.png", "folder.png" })
+		{
+			var file = new GUIExtension_File();
+			file.StartFileSave(path, new byte[] { 1 });
+			Assert.True(App.FramesUntil(() => file.GetSaveProgress() == 1), path);
+			Assert.True(file.isError, path);
+		}
+	}
+
+	[Fact]
+	public void AFailedLoadWithNoErrorListenerGoesOnToTheNextUrl()
+	{
+		foreach (string name in new[] { "EventError", "EventComplete" })
+			typeof(GUIExtension_Load).GetField(name, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+		byte[] loaded = null;
+		GUIExtension_Load.EventComplete += bytes => loaded = bytes;
+		string good = Path.Combine(App.Root, "Assets", "StreamingAssets", "initdb.sql");
+		hub.GetComponent<GUIExtension_Load>().StartFileLoad(new[] { "http://127.0.0.1:" + FreePort() + "/", "file://" + good }, new string[0], new string[0]);
+		Assert.True(App.FramesUntil(() => loaded != null));
+		Assert.Equal(System.IO.File.ReadAllBytes(good), loaded);
+	}
+
+	[Fact]
 	public void ARequestToAServerThatIsDownIsLoggedAndTheNextOneWorks()
 	{
 		App.Sql("UPDATE application_geturl SET geturl = 'http://127.0.0.1:" + FreePort() + "/'");

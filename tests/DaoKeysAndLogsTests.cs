@@ -26,6 +26,21 @@ public class DaoKeysAndLogsTests
 	}
 
 	[Fact]
+	public void ANumberGoesIntoTheSqlWithAPointWhateverTheCulture()
+	{
+		var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+		System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+		try
+		{
+			var parameters = new DaoParameters();
+			parameters.put("f", 0.5f);
+			parameters.put("d", 1.25);
+			Assert.Equal("SELECT 0.5, 1.25", parameters.replaceAllParameters("SELECT ${f}, ${d}"));
+		}
+		finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+	}
+
+	[Fact]
 	public void AFailingStatementReachesTheCallerAsSqliteException()
 	{
 		var log = Dao.Make<DbLogPuturl>(1);
